@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace GalnoRel.Dto
+{
+    [DataContract]
+    public class AnswerDisplayDto : BaseDtoWithId
+    {
+        [DataMember]
+        public string Text { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace GalnoRel.Dto
+{
+    [DataContract]
+    public class BadgeUserEarnedDto : BaseDtoWithId
+    {
+        [DataMember]
+        public int BadgeId { get; set; }
+        [DataMember]
+        public string Badge { get; set; }
+        [DataMember]
+        public int UserId { get; set; }
+        public string User { get; set; }
+        [DataMember]
+        public DateTimeOffset EarnedOn { get; set; }
+        [DataMember]
+        public int? DisplayImageId { get; set; }
+        [DataMember]
+        public ResourceDto DisplayImage { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+using System.Text.Json;
+
+namespace GalnoRel.Dto
+{
+    public class ColumnTestIgnoreAttribute : Attribute
+    {
+    }
+}

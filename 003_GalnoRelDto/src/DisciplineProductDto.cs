@@ -1,0 +1,23 @@
+using System.Runtime.Serialization;
+
+namespace GalnoRel.Dto
+{
+    [DataContract]
+    public class DisciplineProductDto
+    {
+        [DataMember]
+        public int DisciplineId { get; set; }
+
+        [DataMember]
+        public int ProductId { get; set; }
+
+        [DataMember]
+        public string Product { get; set; }
+
+        [DataMember]
+        public int VersionId { get; set; }
+
+        [DataMember]
+        public string Version { get; set; }
+    }
+}

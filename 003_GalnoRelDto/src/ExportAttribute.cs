@@ -1,0 +1,8 @@
+using System;
+
+namespace GalnoRel.Dto
+{
+    class ExportAttribute : Attribute
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace GalnoRel.Dto
+{
+    [DataContract]
+    public class JiraCompleteTaskDto
+    {
+        [DataMember]
+        public int Id { get; set; }
+    }
+}

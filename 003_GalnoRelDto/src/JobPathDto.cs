@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace GalnoRel.Dto
+{
+    [DataContract]
+    public class JobPathDto
+    {
+        [DataMember]
+        public bool Expanded { get; set; }
+
+        [DataMember]
+        public long Length { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public int Id { get; set; }
+
+        [DataMember]
+        public ResourceDto DisplayImage { get; set; }
+
+        [DataMember]
+        public int TotalDisciplines { get; set; }
+
+        [DataMember]
+        public int TotalCompletedDisciplines { get; set; }
+
+        [DataMember]
+        public double PercentComplete { get; set; }
+
+        [DataMember]
+        public int TotalBadges { get; set; }
+
+        [DataMember]
+        public DateTimeOffset StartedOn { get; set; }
+
+        [DataMember]
+        public DateTimeOffset? TrendZeroOn { get; set; }
+
+        [DataMember]
+        public DateTimeOffset? EarnedOn { get; set; }
+
+        [DataMember]
+        public IEnumerable<LearningPathHistoryDto> History { get; set; }
+
+        [DataMember]
+        public string Organization { get; set; }
+
+        [DataMember]
+        public int? OrganizationId { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+using System.Runtime.Serialization;
+
+namespace GalnoRel.Dto
+{
+    [DataContract]
+    public class JobProductDto
+    {
+        [DataMember]
+        public int JobId { get; set; }
+        [DataMember]
+        public int ProductId { get; set; }
+        [DataMember]
+        public string Product { get; set; }
+        [DataMember]
+        public int VersionId { get; set; }
+        [DataMember]
+        public string Version { get; set; }
+    }
+}

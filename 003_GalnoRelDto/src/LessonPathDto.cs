@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace GalnoRel.Dto
+{
+    [DataContract]
+    public class LessonPathDto : BadgeLessonDto
+    {
+        [DataMember]
+        public bool Earned { get; set; }
+    }
+}

@@ -1,0 +1,42 @@
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+
+namespace GalnoRel.Dto
+{
+
+    [DataContract]
+    public class LessonTranslationDto
+    {
+        [DataMember]
+        public int LessonId { get; set; }
+
+        [DataMember]
+        public string Lesson { get; set; }
+
+        [StringLength(5)]
+        [Required]
+        [DataMember]
+        public string LanguageCode { get; set; }
+
+        [DataMember]
+        public bool Active { get; set; }
+        [DataMember]
+        public string Tags { get; set; }
+        [DataMember]
+        [StringLength(450)]
+        [Required]
+        public string Name { get; set; }
+        [DataMember]
+        public string Description { get; set; }
+        [DataMember]
+        public string Content { get; set; }
+        [DataMember]
+        public string Marketing { get; set; }
+        [DataMember]
+        [StringLength(150)]
+        public string MetaKeywords { get; set; }
+        [DataMember]
+        [StringLength(255)]
+        public string MetaDescription { get; set; }
+    }
+}

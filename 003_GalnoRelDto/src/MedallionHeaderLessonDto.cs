@@ -1,0 +1,19 @@
+using System.Runtime.Serialization;
+
+namespace GalnoRel.Dto
+{
+    [DataContract]
+    public class MedallionHeaderLessonDto
+    {
+        [DataMember]
+        public int MedallionId { get; set; }
+        [DataMember]
+        public int? OrganizationId { get; set; }
+        [DataMember]
+        public string Organization { get; set; }
+        [DataMember]
+        public int LessonId { get; set; }
+        [DataMember]
+        public string Lesson { get; set; }
+    }
+}

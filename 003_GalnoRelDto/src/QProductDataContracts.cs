@@ -1,0 +1,8 @@
+namespace GalnoRel.Dto
+{
+    #region Request dtos
+    #endregion
+
+    #region Data Contracts
+    #endregion
+}

@@ -1,0 +1,14 @@
+namespace GalnoRel.Dto
+{
+	using System.Runtime.Serialization;
+
+	[DataContract]
+	public class RedeemTokenDto
+	{
+		[DataMember]
+		public string TokenId { get; set; }
+
+		[DataMember]
+		public int UserId { get; set; }
+	}
+}

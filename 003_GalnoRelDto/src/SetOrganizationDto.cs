@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace GalnoRel.Dto
+{
+    [DataContract]
+    public class SetOrganizationDto
+    {
+        [DataMember]
+        public int? OrganizationId { get; set; }
+    }
+}

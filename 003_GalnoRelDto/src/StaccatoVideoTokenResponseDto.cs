@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace GalnoRel.Dto
+{
+    [DataContract]
+    public class StaccatoVideoTokenResponseDto
+    {
+        [DataMember]
+        public string Url { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace GalnoRel.Dto
+{
+    [DataContract]
+    public class SubmitQuoteDto
+    {
+        [DataMember]
+        public int RfqId { get; set; }
+    }
+}

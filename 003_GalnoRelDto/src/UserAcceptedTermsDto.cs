@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace GalnoRel.Dto
+{
+    [DataContract]
+    public class UserAcceptedTermsDto
+    {
+        [DataMember]
+        public bool AcceptedTerms { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace GalnoRel.Dto
+{
+    #region Request dtos
+
+    #endregion
+
+    #region Data Contracts
+
+    #endregion
+}

@@ -1,0 +1,27 @@
+using System.Runtime.Serialization;
+
+namespace GalnoRel.Dto
+{
+    [DataContract]
+    public class UserJobProductDto : BaseDto
+    {
+        // UserJob
+        [DataMember]
+        public int UserJobId { get; set; }
+
+        [DataMember]
+        public string Job { get; set; }
+
+        [DataMember]
+        public int ProductId { get; set; }
+
+        [DataMember]
+        public string Product { get; set; }
+
+        [DataMember]
+        public int VersionId { get; set; }
+
+        [DataMember]
+        public string Version { get; set; }
+    }
+}

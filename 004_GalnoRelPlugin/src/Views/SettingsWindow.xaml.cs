@@ -1,0 +1,35 @@
+using Microsoft.Win32;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace GalnoRel.Plugin.Views
+{
+
+    /// <summary>
+    /// Interaction logic for SettingsWindow.xaml
+    /// </summary>
+    public partial class SettingsWindow : Window
+    {
+
+        public SettingsWindow()
+        {
+            InitializeComponent();
+
+            this.DataContext = App.UserSettings;
+        }
+
+        private void btnSave_Click(object sender, RoutedEventArgs e)
+        {
+            // persist our settings
+            App.SaveUserSettings();
+
+            this.Close();
+        }
+
+        private void btnCancel_Click(object sender, RoutedEventArgs e)
+        {
+            this.Close();
+        }
+    }
+
+}

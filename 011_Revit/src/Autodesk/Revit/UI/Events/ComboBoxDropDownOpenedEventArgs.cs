@@ -1,0 +1,6 @@
+#nullable disable
+namespace Autodesk.Revit.UI.Events;
+
+public class ComboBoxDropDownOpenedEventArgs : RibbonItemEventArgs
+{
+}

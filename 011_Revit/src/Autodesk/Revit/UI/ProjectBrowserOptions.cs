@@ -1,0 +1,72 @@
+using System;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+using Autodesk.Revit.Proxy.UI;
+using Autodesk.Revit.UI;
+
+namespace Autodesk.Revit.UI
+{
+	public class ProjectBrowserOptions : IDisposable
+	{
+		internal ProjectBrowserOptionsProxy m_proxy;
+
+		internal ProjectBrowserOptions(object proxy)
+		{
+			m_proxy = proxy as ProjectBrowserOptionsProxy;
+		}
+
+		private void DisposeCore()
+		{
+			ReleaseUnmanagedResources(disposing: true);
+		}
+
+		private void FinalizeCore()
+		{
+			ReleaseUnmanagedResources(disposing: false);
+		}
+
+		protected virtual void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			if (disposing)
+			{
+				((IDisposable)m_proxy)?.Dispose();
+			}
+		}
+
+		[HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			if (disposing)
+			{
+				DisposeCore();
+				return;
+			}
+			FinalizeCore();
+		}
+
+		public void Dispose()
+		{
+			Dispose(disposing: true);
+			GC.SuppressFinalize((object)this);
+		}
+
+		public bool IsValidObject
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				return getProxyAsProjectBrowserOptionsProxy().IsValidObject;
+			}
+		}
+
+		internal ProjectBrowserOptionsProxy getProxy()
+		{
+			return m_proxy;
+		}
+
+		internal ProjectBrowserOptionsProxy getProxyAsProjectBrowserOptionsProxy()
+		{
+			return getProxy();
+		}
+	}
+}

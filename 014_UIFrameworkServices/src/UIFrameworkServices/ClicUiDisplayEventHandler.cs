@@ -1,0 +1,4 @@
+namespace UIFrameworkServices
+{
+    public delegate void ClicUiDisplayEventHandler(object sender, ClicUiEventArgs e);
+}

@@ -1,0 +1,9 @@
+using DBManagedServices;
+using System.Resources;
+
+namespace UIFrameworkServices
+{
+	public class DragDropService
+	{
+	}
+}

@@ -1,0 +1,10 @@
+namespace UIFrameworkServices
+{
+    public enum HelpType
+    {
+        None = 0,
+        ContextId = 1,
+        Url = 2,
+        ChmFile = 3
+    }
+}

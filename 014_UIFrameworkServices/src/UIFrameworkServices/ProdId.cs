@@ -1,0 +1,9 @@
+namespace UIFrameworkServices
+{
+    public enum ProdId
+    {
+        Unknown = 0,
+        Revit = 7,
+        RevitLT = 8
+    }
+}

@@ -1,0 +1,8 @@
+using DBManagedServices;
+
+namespace UIFrameworkServices
+{
+	public class RbsSystemDialogBarService
+	{
+	}
+}
