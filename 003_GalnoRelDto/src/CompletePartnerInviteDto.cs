@@ -1,0 +1,9 @@
+using System.Runtime.Serialization;
+
+namespace GalnoRel.Dto
+{
+    [DataContract]
+    public class CompletePartnerInviteDto
+    {
+    }
+}

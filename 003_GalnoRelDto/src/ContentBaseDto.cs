@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace GalnoRel.Dto
+{
+    [DataContract]
+    public class ContentBaseDto : BaseDtoWithId
+    {
+        [DataMember]
+        public string Name { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace GalnoRel.Dto.Interfaces
+{
+    public interface IUpdatable
+    {
+    }
+}
