@@ -1,17 +1,12 @@
 using Autodesk.AutoCAD.ApplicationServices;
 using Autodesk.AutoCAD.ApplicationServices.Core;
 using Autodesk.AutoCAD.DatabaseServices;
-using Autodesk.AutoCAD.EditorInput;
 using Autodesk.AutoCAD.Runtime;
 using Autodesk.AutoCAD.Windows;
 using GalnoRel.Plugin.AutoCAD.Properties;
 using GalnoRel.Plugin.Common;
-using GalnoRel.Plugin.Common.Lang;
 using GalnoRel.Plugin.Common.Models;
-using GalnoRel.Plugin.Common.Modules;
-using GalnoRel.Plugin.Common.Services;
 using GalnoRel.Plugin.Common.Views;
-using GalnoRel.Plugin.Services.Configuration;
 using GalnoRel.Plugin.Services.Models;
 using System;
 using System.Drawing;
@@ -23,12 +18,9 @@ using System.Windows.Media.Imaging;
 using System.Threading.Tasks;
 using System.Linq;
 using Autodesk.Windows;
-using Autodesk.AutoCAD.Internal;
 using System.Threading;
-using Autodesk.AutoCAD.Geometry;
 using ToolTip = Autodesk.Internal.Windows.ToolTip;
 using Application = Autodesk.AutoCAD.ApplicationServices.Core.Application;
-using GalnoRel.Plugin.Common.Utils;
 
 
 [assembly: ExtensionApplication(typeof(GalnoRel.Plugin.AutoCAD.PlugInApp))]
@@ -103,7 +95,7 @@ namespace GalnoRel.Plugin.AutoCAD
 
         private async void Application_DisplayingOptionDialog(object sender, TabbedDialogEventArgs e)
         {
-            await this.HandleCommand("OPTIONSDIALOG", CommandNotificationTypes.CommunicationEmit);
+            await this.HandleCommand("OPTIONSDIALOG", CommandNotificationTypes.UI);
         }
 
         private void Application_Idle(object sender, System.EventArgs e)
@@ -149,17 +141,17 @@ namespace GalnoRel.Plugin.AutoCAD
 
         private async void Document_CommandWillStart(object sender, CommandEventArgs e)
         {
-            await this.HandleCommand(e.GlobalCommandName, CommandNotificationTypes.CommandStart);
+            await this.HandleCommand(e.GlobalCommandName, CommandNotificationTypes.CommandPalette);
         }
 
         private async void Application_DisplayingDraftingSettingsDialog(object sender, TabbedDialogEventArgs e)
         {
-            await this.HandleCommand("DRAFTSETTINGSDIALOG", CommandNotificationTypes.CommunicationEmit);
+            await this.HandleCommand("DRAFTSETTINGSDIALOG", CommandNotificationTypes.UI);
         }
 
         private async void Application_DisplayingCustomizeDialog(object sender, TabbedDialogEventArgs e)
         {
-            await this.HandleCommand("CUSTOMIZEDIALOG", CommandNotificationTypes.CommunicationEmit);
+            await this.HandleCommand("CUSTOMIZEDIALOG", CommandNotificationTypes.UI);
         }
 
 
@@ -170,7 +162,7 @@ namespace GalnoRel.Plugin.AutoCAD
 
         private async void Application_SystemVariableChanged(object sender, SystemVariableChangedEventArgs e)
         {
-            await this.HandleCommand(e.Name, CommandNotificationTypes.CommandStart);
+            await this.HandleCommand(e.Name, CommandNotificationTypes.CommandPalette);
             if (_ReloadRibbon)
             {
                 if (e.Name == "DELOBJ")
@@ -234,7 +226,7 @@ namespace GalnoRel.Plugin.AutoCAD
 
             if (_TooltipTimerCommand != null)
             {
-                await this.HandleCommand(_TooltipTimerCommand, CommandNotificationTypes.CommandToolTipStart);
+                await this.HandleCommand(_TooltipTimerCommand, CommandNotificationTypes.Tooltip);
             }
             else if (_TooltipTimerRibbonItem != null)
             {
@@ -246,13 +238,13 @@ namespace GalnoRel.Plugin.AutoCAD
         private Task ProcessCommandFromButton(RibbonItem item)
         {
             if (item.ToolTip is RibbonToolTip tooltip && !string.IsNullOrWhiteSpace(tooltip.Command))
-                return this.HandleCommand(tooltip.Command, CommandNotificationTypes.CommunicationEmit);
+                return this.HandleCommand(tooltip.Command, CommandNotificationTypes.UI);
             else if (!string.IsNullOrWhiteSpace(item.AutomationName))
-                return this.HandleCommand(item.AutomationName.ToUpper(), CommandNotificationTypes.CommunicationEmit);
+                return this.HandleCommand(item.AutomationName.ToUpper(), CommandNotificationTypes.UI);
             else if (item.Id != null && item.Id.StartsWith("ID_"))
-                return this.HandleCommand(item.Id.Substring(3).ToUpper(), CommandNotificationTypes.CommunicationEmit); // removing the ID_
+                return this.HandleCommand(item.Id.Substring(3).ToUpper(), CommandNotificationTypes.UI); // removing the ID_
             else
-                return this.HandleCommand(item.Text, CommandNotificationTypes.CommunicationEmit);
+                return this.HandleCommand(item.Text, CommandNotificationTypes.UI);
 
         }
 
