@@ -2,7 +2,6 @@ using System;
 using System.Net;
 using System.Threading.Tasks;
 
-using Polly;
 using GalnoRel.Dto;
 
 namespace GalnoRel.Api.Client.Classes
