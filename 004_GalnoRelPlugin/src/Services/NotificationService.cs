@@ -1,5 +1,4 @@
 using GalnoRel.Dto;
-using GalnoRel.Dto.EventTracking;
 using GalnoRel.Plugin;
 using Microsoft.AspNetCore.SignalR.Client;
 using System;
@@ -139,6 +138,7 @@ namespace GalnoRel.Plugin.Services
         {
             Application.Current.Dispatcher.Invoke(() =>
             {
+                MessageBox.Show(notification.Message, notification.Title);
             });
         }
 

@@ -43,7 +43,7 @@ namespace GalnoRel.Plugin.Services
                         {
                             App.PluginWindow ??= new Views.PluginWindow();
 
-                            await App.PluginWindow.ReportCommand(new Dto.PluginNotifyCommandDto { Command = notification.Command, NotificationType = notification.NotificationType, ProductId = notification.ProductId, VersionId = notification.VersionId });
+                            await App.PluginWindow.ReportCommand(new Dto.PluginNotifyCommandDto { Command = notification.Command, NotificationType = (Dto.Enums.CommandNotificationTypes)notification.NotificationType, ProductId = notification.ProductId, VersionId = notification.VersionId });
                         }
                     }
                 }

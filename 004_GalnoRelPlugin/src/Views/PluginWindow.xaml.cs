@@ -196,7 +196,17 @@ namespace GalnoRel.Plugin.Views
 
         private void ShowOrHideQ()
         {
-          
+            // the Q chat sits under the palette page, created the first time it is needed
+            this.Dispatcher.Invoke(() =>
+            {
+                if (HasBots && App.QControl == null)
+                {
+                    App.QControl = new QChatControl { Height = 300 };
+                    Grid.SetRow(App.QControl, 2);
+                    gRoot.Children.Add(App.QControl);
+                }
+                if (App.QControl != null) App.QControl.Visibility = HasBots ? Visibility.Visible : Visibility.Collapsed;
+            });
         }
 
         public async Task ReportCommand(GalnoRel.Dto.PluginNotifyCommandDto command)

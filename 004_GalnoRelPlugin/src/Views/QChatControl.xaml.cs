@@ -58,7 +58,7 @@ namespace GalnoRel.Plugin.Views {
 				},
                 isHTML = false,
 				Message = message.Text,
-				Type = (Chat.MessageListItems.Count==0? QMessageTypes.Initial:QMessageTypes.Followup),
+				Type = (Chat.MessageListItems.Count==0? QMessageTypes.InitialRequest:QMessageTypes.Message),
 				InitialProductId = productVersionId,
 				InitialVersionId = productId,
 				ConversationId = ConversationId,
@@ -76,7 +76,7 @@ namespace GalnoRel.Plugin.Views {
 				message.Message = HtmlToText.ConvertHtml(message.Message);
             }
 			switch (message.Type) {
-				case QMessageTypes.Responding:
+				case QMessageTypes.Answer:
 					displayMessage = new CardMessage(FromParticipant) {
 						ActionResultsOrientation = Orientation.Vertical,
 						AutoReport = false,
@@ -104,7 +104,7 @@ namespace GalnoRel.Plugin.Views {
 						MessageType = MessageType.Message
 					};
 					break;
-				case QMessageTypes.Complete:
+				case QMessageTypes.Success:
 					this.ConversationId = null;
 					this.Chat.MessageListItems.Clear();
 					displayMessage = new TextMessage(FromParticipant, message.Message) {

@@ -23,7 +23,8 @@ namespace GalnoRel.Plugin.Views
             // persist our settings
             App.SaveUserSettings();
 
-            this.Close();
+            // a true result closes the dialog and tells the add-in to reload its settings
+            this.DialogResult = true;
         }
 
         private void btnCancel_Click(object sender, RoutedEventArgs e)
