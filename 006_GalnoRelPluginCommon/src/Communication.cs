@@ -417,7 +417,7 @@ namespace GalnoRel.Plugin.Common
 
         public static void LogError(Exception ex)
         {
-
+            LogInformation(ex.Message + "\r\n" + ex.StackTrace);
         }
 
         public static void CloseApplication()
