@@ -60,8 +60,6 @@ namespace GalnoRel.Plugin
         [STAThread]
         public static void Main()
         {
-            LogInformation("Entry Point");
-
             // The OR adds TLS 1.0, 1.1 and 1.2 to the protocols already enabled without removing
             // any.
             ServicePointManager.SecurityProtocol |= SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
@@ -74,6 +72,7 @@ namespace GalnoRel.Plugin
             GalnoRelSettingsPath = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData), "GalnoRel");
             if (!Directory.Exists(GalnoRelSettingsPath)) Directory.CreateDirectory(GalnoRelSettingsPath);
             LogFileName = Path.Combine(GalnoRelSettingsPath, "plugin errors.log");
+            LogInformation("Entry Point");
 
             LocalSettingsFilePath = Path.Combine(GalnoRelSettingsPath, "PluginSettings.json");
 

@@ -39,6 +39,7 @@ namespace GalnoRel.Plugin.Views {
             this.ProductId = productId;
             this.VersionId = versionId;
             this.CourseId = null;
+            this.viewed = false;
             try {
                 this.Cursor = System.Windows.Input.Cursors.Wait;
                 var lesson = await App.Client.LessonsV1.GetLessonDetailsWithUserInfo(lessonId);
