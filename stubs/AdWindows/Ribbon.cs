@@ -7,12 +7,12 @@ using System.Windows.Media;
 
 namespace Autodesk.Windows
 {
-    public class RibbonControl
+    public partial class RibbonControl
     {
         public Collection<RibbonTab> Tabs { get; } = new Collection<RibbonTab>();
     }
 
-    public class RibbonTab
+    public partial class RibbonTab
     {
         public string Id { get; set; }
         public string Name { get; set; }
@@ -23,18 +23,18 @@ namespace Autodesk.Windows
         public Collection<RibbonPanel> Panels { get; } = new Collection<RibbonPanel>();
     }
 
-    public class RibbonPanel
+    public partial class RibbonPanel
     {
         public RibbonPanelSource Source { get; set; }
     }
 
-    public class RibbonPanelSource
+    public partial class RibbonPanelSource
     {
         public string Title { get; set; }
         public RibbonItemCollection Items { get; } = new RibbonItemCollection();
     }
 
-    public class RibbonItemCollection : Collection<RibbonItem>
+    public partial class RibbonItemCollection : Collection<RibbonItem>
     {
     }
 
@@ -43,7 +43,7 @@ namespace Autodesk.Windows
         Large
     }
 
-    public class RibbonItem
+    public partial class RibbonItem
     {
         public string Id { get; set; }
         public string Name { get; set; }
@@ -58,14 +58,14 @@ namespace Autodesk.Windows
         public Uri HelpSource { get; set; }
     }
 
-    public class RibbonButton : RibbonItem
+    public partial class RibbonButton : RibbonItem
     {
         public object CommandParameter { get; set; }
         public ICommand CommandHandler { get; set; }
         public Orientation Orientation { get; set; }
     }
 
-    public class RibbonToolTip
+    public partial class RibbonToolTip
     {
         public string Command { get; set; }
     }

@@ -98,7 +98,7 @@ namespace UIFrameworkServices
         }
     }
 #endregion
-    public class TypeMatcher
+    public partial class TypeMatcher
 	{
 	}
 }

@@ -1,11 +1,11 @@
 // Stands in for Revit's RevitAPI.dll (Autodesk.Revit.DB): ElementSet and Rectangle as the add-in uses them.
 namespace Autodesk.Revit.DB
 {
-    public class ElementSet
+    public partial class ElementSet
     {
     }
 
-    public class Rectangle
+    public partial class Rectangle
     {
         public Rectangle(int left, int top, int right, int bottom)
         {

@@ -1,0 +1,27 @@
+// Stands in for AdWindows (Autodesk.Windows), the ribbon types that Revit's UI layer (011) uses: the members that its partial classes use and that stand in another piece, not here. Declarations only, default returns.
+#pragma warning disable
+namespace Autodesk.Windows
+{
+    public partial class RibbonItem
+    {
+        public bool IsEnabled;
+        public bool IsVisible;
+        public double Width;
+    }
+    public partial class RibbonPanel
+    {
+        public global::System.Windows.Controls.Orientation FloatingOrientation;
+        public bool CanToggleOrientation;
+        public bool IsVisible;
+        public bool IsEnabled;
+    }
+    public partial class RibbonPanelSource
+    {
+        public string Name;
+        public string Id;
+    }
+    public partial class RibbonTab
+    {
+        public bool IsContextualTab;
+    }
+}

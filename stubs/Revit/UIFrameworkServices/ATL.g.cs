@@ -1,0 +1,8 @@
+// Stands in for the native C++ layer of Revit's UIFrameworkServices.dll, compiled into 014's assembly: the ATL types and members it uses. Declarations only: empty bodies, default returns.
+#pragma warning disable
+namespace ATL
+{
+    internal partial struct bh
+    {
+    }
+}
