@@ -489,10 +489,6 @@ internal partial class Module1 {
         jgt (nativeObj, ref managedObj);
     }
 
-    internal static unsafe ElementId* ForwardElementId (ElementId* _Arg) {
-        return _Arg;
-    }
-
     internal static unsafe AString* GetPairKey (StdLib.PairNodeValue* _Val) {
         // Reinterprets the start of the pair as its key, so the AString key must be the pair's
         // first member at offset zero.
@@ -594,12 +590,6 @@ internal partial class Module1 {
         // Same layout as ManifestAt: 8-byte slots reached through the base pointer in the array's
         // first word. Index 0 gives the same address as FirstExternalApplication.
         return (NativeHandle*)(*(byte**)array + index * 8L);
-    }
-
-    internal static unsafe void CopyPointerArray (void* toObj, void* fromObj, ulong count, [MarshalAs (UnmanagedType.U1)] bool trivial) {
-        // Copies count 8-byte pointers, so 5 entries move 40 bytes. memmove allows the two ranges
-        // to overlap.
-        memmove (toObj, fromObj, count * 8ul);
     }
 
     internal static unsafe ManifestPtr* FirstManifest (ManifestPtrArray* array) {

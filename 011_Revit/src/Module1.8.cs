@@ -23,7 +23,7 @@ using Autodesk.Revit.Proxy.UI.Plumbing;
 
 internal partial class Module1
 {
-	internal static void ConvertDockablePaneIdProxyToPublic(DockablePaneIdProxy pProxyObj, ref DockablePaneId pPublicObj)
+	internal static void ConvertDockablePaneIdProxyToPublic(DockablePaneIdProxy pProxyObj, ref Autodesk.Revit.UI.DockablePaneId pPublicObj)
 	{
 		if (pProxyObj == null)
 		{
@@ -34,7 +34,7 @@ internal partial class Module1
 			PublicAPICreator creator = PublicAPIRuntimeMap.getPublicAPICreator(pProxyObj);
 			if (creator != null)
 			{
-				pPublicObj = creator.Invoke(pProxyObj) as DockablePaneId;
+				pPublicObj = creator.Invoke(pProxyObj) as Autodesk.Revit.UI.DockablePaneId;
 			}
 		}
 	}

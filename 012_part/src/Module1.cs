@@ -40,12 +40,6 @@ internal partial class Module1
 	{
 	}
 
-	internal static int HRESULT_FROM_WIN32(uint x)
-	{
-		uint hr = ((int)x <= 0) ? x : ((x & 65535) | 2147942400);
-		return (int)hr;
-	}
-
 	internal unsafe static void ixr(uint dwExceptionCode, uint dwExceptionFlags)
 	{
 		RaiseException(dwExceptionCode, dwExceptionFlags, 0, null);
@@ -119,11 +113,6 @@ internal partial class Module1
 	{
 		*(long*)h = *(long*)span;
 		return h;
-	}
-
-	internal static int _AfxInitManaged()
-	{
-		return 0;
 	}
 
 	[global::System.Runtime.CompilerServices.SpecialName]

@@ -1,4 +1,4 @@
-// Stands in for AdWindows (Autodesk.Windows), the ribbon types that Revit's UI layer (011) uses: the Autodesk types and members it uses. Declarations only: empty bodies, default returns.
+// Stands in for AdWindows (Autodesk.Windows) as Revit's own UI code in 011 calls it: the Autodesk types and the members used. Declarations only: empty bodies, default returns.
 #pragma warning disable
 namespace Autodesk.Windows
 {
@@ -9,8 +9,16 @@ namespace Autodesk.Windows
     public partial class ComboBoxMember
     {
     }
-    public partial class RibbonCommandItem
+    public partial class RibbonCommandItem : global::Autodesk.Windows.RibbonItem
     {
+    }
+    public enum RibbonItemType
+    {
+        ToggleButton,
+        SplitButton,
+        RadioButtonGroup,
+        TextBox,
+        PulldownButton,
     }
     public partial class RibbonMenuItem
     {
@@ -22,6 +30,16 @@ namespace Autodesk.Windows
     {
         public object OldValue;
         public object NewValue;
+    }
+    public partial class RibbonRadioButtonGroup : global::Autodesk.Windows.RibbonItem
+    {
+        public global::Autodesk.Windows.RibbonItemSize Size;
+        public global::System.Windows.Controls.Orientation Orientation;
+        public bool ShowText;
+        public global::Autodesk.Windows.RibbonToggleButton Current;
+        public global::Autodesk.Windows.RibbonRadioButtonGroup Items;
+        public bool ShowImage;
+        public void Add(global::Autodesk.Windows.RibbonToggleButton p0) { }
     }
     public partial class RibbonRowBreak : global::Autodesk.Windows.RibbonItem
     {
@@ -39,15 +57,18 @@ namespace Autodesk.Windows
     {
         public static object Line;
     }
-    public partial class RibbonTabCollection
+    public partial class RibbonSplitButton : global::Autodesk.Windows.RibbonButton
     {
-        public int Count;
-        public global::Autodesk.Windows.RibbonTab this[int i0] { get => default; set { } }
-        public void Insert(int p0, global::Autodesk.Windows.RibbonTab p1) { }
+        public bool IsSplit;
+        public bool IsSynchronizedWithCurrentItem;
+        public global::System.EventHandler<global::Autodesk.Windows.RibbonPropertyChangedEventArgs> CurrentChanged;
+        public global::Autodesk.Windows.RibbonItem Current;
+        public global::Autodesk.Windows.RibbonSplitButton Items;
+        public void Add(global::Autodesk.Windows.RibbonButton p0) { }
+        public void Add(global::Autodesk.Windows.RibbonSeparator p0) { }
     }
-    public partial class RibbonTextBox
+    public partial class RibbonTextBox : global::Autodesk.Windows.RibbonItem
     {
-        public bool ShowImage;
         public bool AcceptTextOnLostFocus;
         public object CommandHandler;
         public bool InvokesCommand;
@@ -55,7 +76,19 @@ namespace Autodesk.Windows
         public string Prompt;
         public bool SelectTextOnFocus;
         public object Value;
-        public global::System.Windows.Media.ImageSource Image;
         public bool ShowImageAsButton;
+    }
+    public partial class RibbonToggleButton : global::Autodesk.Windows.RibbonItem
+    {
+    }
+    public partial class RibbonTooltipData
+    {
+        public static global::Autodesk.Windows.RibbonTooltipData getTooltip(object p0) => default;
+        public string Content;
+        public static void setTooltip(object p0, global::Autodesk.Windows.RibbonTooltipData p1) { }
+        public string ExpendedContent;
+        public global::System.Windows.Media.ImageSource ExpendedImage;
+        public RibbonTooltipData(string p0, string p1, global::System.Windows.Media.ImageSource p2) { }
+        public RibbonTooltipData() { }
     }
 }

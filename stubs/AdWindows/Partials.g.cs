@@ -1,7 +1,11 @@
-// Stands in for AdWindows (Autodesk.Windows), the ribbon types that Revit's UI layer (011) uses: the members that its partial classes use and that stand in another piece, not here. Declarations only, default returns.
+// Stands in for AdWindows (Autodesk.Windows) as Revit's own UI code in 011 calls it: the members that its partial classes use and that stand in another piece, not here. Declarations only, default returns.
 #pragma warning disable
 namespace Autodesk.Windows
 {
+    public partial class RibbonControl
+    {
+        public global::Autodesk.Windows.RibbonTab FindTab(string p0) => default;
+    }
     public partial class RibbonItem
     {
         public bool IsEnabled;

@@ -9,7 +9,11 @@ namespace Autodesk.Windows
 {
     public partial class RibbonControl
     {
-        public Collection<RibbonTab> Tabs { get; } = new Collection<RibbonTab>();
+        public RibbonTabCollection Tabs { get; } = new RibbonTabCollection();
+    }
+
+    public partial class RibbonTabCollection : Collection<RibbonTab>
+    {
     }
 
     public partial class RibbonTab
@@ -40,7 +44,8 @@ namespace Autodesk.Windows
 
     public enum RibbonItemSize
     {
-        Large
+        Large,
+        Standard
     }
 
     public partial class RibbonItem

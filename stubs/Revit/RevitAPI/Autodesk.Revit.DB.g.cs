@@ -1,4 +1,4 @@
-// Stands in for Revit's managed API and host libraries (RevitAPI, UIFramework, DBManagedServices and the rest): the Autodesk.Revit.DB types and members it uses. Declarations only: empty bodies, default returns.
+// Stands in for Revit's managed API and host libraries (RevitAPI, UIFramework, DBManagedServices and the rest) as Revit's own UI code in 011 and 014 calls them: the Autodesk.Revit.DB types and the members used. Declarations only: empty bodies, default returns.
 #pragma warning disable
 namespace Autodesk.Revit.DB
 {
@@ -9,12 +9,13 @@ namespace Autodesk.Revit.DB
     {
         protected virtual void Dispose(bool disposing) { }
         public APIObject(long p0) { }
+        public object getProxy() => default;
         public APIObject() { }
     }
     public partial class CategorySet
     {
     }
-    public partial class Color
+    public partial class Color : global::Autodesk.Revit.DB.APIObject
     {
     }
     public enum ConnectorDomainType
@@ -47,7 +48,7 @@ namespace Autodesk.Revit.DB
         public object getProxy() => default;
         public ElementSlowFilter() { }
     }
-    public partial class ElementType
+    public partial class ElementType : global::Autodesk.Revit.DB.Element
     {
     }
     public partial class ExternalResourceLoadData
@@ -67,17 +68,14 @@ namespace Autodesk.Revit.DB
     public partial class FabricationPartPreference
     {
     }
-    public partial class FabricationPartSizeMap
-    {
-    }
     public partial class FabricationServiceButton
     {
         public global::Autodesk.Revit.Proxy.DB.FabricationServiceButtonProxy getProxy() => default;
     }
-    public partial class FamilySymbol
+    public partial class FamilySymbol : global::Autodesk.Revit.DB.Element
     {
     }
-    public partial class FilePath
+    public partial class FilePath : global::Autodesk.Revit.DB.ModelPath
     {
         public FilePath(string p0) { }
         public FilePath() { }
@@ -162,13 +160,15 @@ namespace Autodesk.Revit.DB
     {
         public global::Autodesk.Revit.Proxy.DB.LinkLoadResultProxy getProxy() => default;
     }
-    public partial struct ModelPath
+    public partial class ModelPath
     {
         public global::Autodesk.Revit.Proxy.DB.ModelPathProxy getProxy() => default;
+        public global::Autodesk.Revit.DB.ModelPath getProxyAsModelPathProxy() => default;
+        public object getNativeObjectAsModelPath() => default;
     }
     public partial class ModelPathUtils
     {
-        public static string ConvertModelPathToUserVisiblePath(object p0) => default;
+        public static string ConvertModelPathToUserVisiblePath(global::Autodesk.Revit.DB.ModelPath p0) => default;
     }
     public partial struct ModScope
     {
@@ -204,16 +204,16 @@ namespace Autodesk.Revit.DB
     public partial class Plane
     {
     }
-    public partial class PointCloudInstance
+    public partial class PointCloudInstance : global::Autodesk.Revit.DB.Element
     {
     }
-    public partial class PointCloudType
+    public partial class PointCloudType : global::Autodesk.Revit.DB.Element
     {
     }
     public partial class RecentFileProvider
     {
     }
-    public partial class Reference
+    public partial class Reference : global::Autodesk.Revit.DB.APIObject
     {
         public object getProxy() => default;
     }
@@ -223,26 +223,13 @@ namespace Autodesk.Revit.DB
     public partial class RevitLinkUIUtils
     {
     }
-    public partial class RibbonRadioButtonGroup
-    {
-        public object Size;
-        public global::System.Windows.Controls.Orientation Orientation;
-        public bool ShowText;
-        public bool ShowImage;
-        public int Current;
-        public global::Autodesk.Revit.DB.RibbonRadioButtonGroup Items;
-        public void Add(global::Autodesk.Revit.DB.RibbonToggleButton p0) { }
-    }
-    public enum RibbonToggleButton
-    {
-    }
     public enum SectionType
     {
     }
     public partial class Tab
     {
     }
-    public partial class TableView
+    public partial class TableView : global::Autodesk.Revit.DB.Element
     {
     }
     public partial class TableViewUIUtils
@@ -264,14 +251,14 @@ namespace Autodesk.Revit.DB
     public partial class TaskDialogIcon
     {
     }
-    public partial struct TaskDialogResult
+    public enum TaskDialogResult
     {
-        public static uint Close;
-        public static global::Autodesk.Revit.DB.TaskDialogResult Ok;
-        public static global::Autodesk.Revit.DB.TaskDialogResult Cancel;
-        public static global::Autodesk.Revit.DB.TaskDialogResult Retry;
-        public static global::Autodesk.Revit.DB.TaskDialogResult Yes;
-        public static global::Autodesk.Revit.DB.TaskDialogResult No;
+        Close,
+        Ok,
+        Cancel,
+        Retry,
+        Yes,
+        No,
     }
     public partial class UIFabricationUtils
     {
@@ -282,25 +269,7 @@ namespace Autodesk.Revit.DB
     public partial class Units
     {
     }
-    public partial class Utils
-    {
-        public static void PopulateManaged(global::Autodesk.Revit.Proxy.DB.DocumentProxy p0, ref global::Autodesk.Revit.DB.Document p1) { }
-        public static void ConvertSiteLinkerUIDataProxyToPublic(global::Autodesk.Revit.Proxy.UI.SiteLinkerUIDataProxy p0, ref object p1) { }
-        public static void ConvertElectricalAnalyticalLoadSetUIDataProxyToPublic(global::Autodesk.Revit.Proxy.UI.Electrical.ElectricalAnalyticalLoadSetUIDataProxy p0, ref object p1) { }
-        public static void ConvertDuctFittingPressureDropUIDataProxyToPublic(global::Autodesk.Revit.Proxy.UI.Mechanical.DuctFittingAndAccessoryPressureDropUIDataProxy p0, ref object p1) { }
-        public static void ConvertPipeFittingPressureDropUIDataProxyToPublic(global::Autodesk.Revit.Proxy.DB.PipeFittingAndAccessoryPressureDropUIDataProxy p0, ref object p1) { }
-        public static object FileOpenDialogProxyFromString(string p0) => default;
-        public static global::Autodesk.Revit.Proxy.DB.FilterDialogProxy FilterDialogProxyFromDocument(global::Autodesk.Revit.DB.Document p0, string p1) => default;
-        public static global::Autodesk.Revit.Proxy.DB.FilterDialogProxy FilterDialogProxyFromDocument(global::Autodesk.Revit.DB.Document p0, global::Autodesk.Revit.DB.ElementId p1) => default;
-        public static object FileSaveDialogProxyFromString(string p0) => default;
-        public static void ConvertIfcExternalServiceUIDataProxyToPublic(global::Autodesk.Revit.Proxy.DB.IFCExternalServiceUIDataProxy p0, ref object p1) { }
-        public static void ConvertExternalResourceLoadDataListToPublic(global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.ExternalResourceLoadDataProxy> p0, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.DB.ExternalResourceLoadData> p1, object p2) { }
-        public static void ConvertIfcExternalServiceUIDataProxyToPublic(global::Autodesk.Revit.Proxy.UI.IFCExternalServiceUIDataProxy p0, ref object p1) { }
-        public static void ConvertPipeFittingPressureDropUIDataProxyToPublic(global::Autodesk.Revit.Proxy.UI.Plumbing.PipeFittingAndAccessoryPressureDropUIDataProxy p0, ref object p1) { }
-        public static void ConvertIfcExternalServiceUIDataProxyToPublic(global::IFCExternalServiceUIDataProxy p0, ref object p1) { }
-        public static void ConvertPipeFittingPressureDropUIDataProxyToPublic(global::PipeFittingAndAccessoryPressureDropUIDataProxy p0, ref object p1) { }
-    }
-    public partial class View
+    public partial class View : global::Autodesk.Revit.DB.Element
     {
         public object getProxy() => default;
     }
@@ -359,7 +328,7 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
 {
     public partial class Entity
     {
-        public global::Autodesk.Revit.Proxy.DB.ExtensibleStorage.EntityProxy getProxy() => default;
+        public global::Autodesk.Revit.Proxy.DB.EntityProxy getProxy() => default;
     }
 }
 
@@ -371,8 +340,14 @@ namespace Autodesk.Revit.DB.ExternalService
     public partial interface IExternalServer
     {
     }
-    public partial interface IExternalServerManagedWrapper
+    public partial class IExternalServerManagedWrapper : global::Autodesk.Revit.ProxyInterfaceBase
     {
+        public IExternalServerManagedWrapper(global::Autodesk.Revit.DB.ExternalService.IExternalServer p0) { }
+        public object m_managedInstance;
+        public IExternalServerManagedWrapper(object p0) { }
+        public IExternalServerManagedWrapper(global::Autodesk.Revit.DB.IDuctFittingAndAccessoryPressureDropUIServer p0) { }
+        public IExternalServerManagedWrapper(global::Autodesk.Revit.DB.IPipeFittingAndAccessoryPressureDropUIServer p0) { }
+        public IExternalServerManagedWrapper() { }
     }
     public partial interface ISnappingServerBase
     {
@@ -385,14 +360,6 @@ namespace Autodesk.Revit.DB.ExternalService
     }
     public partial interface ITemporaryGraphicsHandlerNativeWrapper
     {
-    }
-}
-
-namespace Autodesk.Revit.DB.Fabrication
-{
-    public partial class FabricationPartSizeMap
-    {
-        public global::Autodesk.Revit.Proxy.DB.Fabrication.FabricationPartSizeMapProxy getProxy() => default;
     }
 }
 

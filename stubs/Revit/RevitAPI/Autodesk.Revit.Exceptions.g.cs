@@ -1,4 +1,4 @@
-// Stands in for Revit's managed API and host libraries (RevitAPI, UIFramework, DBManagedServices and the rest): the Autodesk.Revit.Exceptions types and members it uses. Declarations only: empty bodies, default returns.
+// Stands in for Revit's managed API and host libraries (RevitAPI, UIFramework, DBManagedServices and the rest) as Revit's own UI code in 011 and 014 calls them: the Autodesk.Revit.Exceptions types and the members used. Declarations only: empty bodies, default returns.
 #pragma warning disable
 namespace Autodesk.Revit.Exceptions
 {
@@ -10,6 +10,7 @@ namespace Autodesk.Revit.Exceptions
     public partial class ArgumentException : global::System.Exception
     {
         public ArgumentException(global::Autodesk.Revit.Exceptions.FunctionId p0, string p1, string p2) { }
+        public ArgumentException(global::Autodesk.Revit.Exceptions.FunctionId p0, string p1, global::System.ArgumentException p2) { }
         public ArgumentException() { }
     }
     public partial class ArgumentNullException : global::System.Exception
@@ -42,23 +43,5 @@ namespace Autodesk.Revit.Exceptions
     {
         public InvalidOperationException(global::Autodesk.Revit.Exceptions.FunctionId p0, string p1) { }
         public InvalidOperationException() { }
-    }
-    public enum RibbonItemType
-    {
-        SplitButton,
-        PulldownButton,
-        TextBox,
-        RadioButtonGroup,
-        ToggleButton,
-    }
-    public partial class RibbonTooltipData
-    {
-        public static global::Autodesk.Revit.Exceptions.RibbonTooltipData getTooltip(object p0) => default;
-        public string Content;
-        public static void setTooltip(object p0, global::Autodesk.Revit.Exceptions.RibbonTooltipData p1) { }
-        public string ExpendedContent;
-        public global::System.Windows.Media.ImageSource ExpendedImage;
-        public RibbonTooltipData(string p0, string p1, global::System.Windows.Media.ImageSource p2) { }
-        public RibbonTooltipData() { }
     }
 }

@@ -1,11 +1,11 @@
-// Stands in for Revit's managed API and host libraries (RevitAPI, UIFramework, DBManagedServices and the rest): the Autodesk.Revit.Proxy types and members it uses. Declarations only: empty bodies, default returns.
+// Stands in for Revit's managed API and host libraries (RevitAPI, UIFramework, DBManagedServices and the rest) as Revit's own UI code in 011 and 014 calls them: the Autodesk.Revit.Proxy types and the members used. Declarations only: empty bodies, default returns.
 #pragma warning disable
 namespace Autodesk.Revit.Proxy
 {
     public unsafe partial class CloudProjectInfoProxy
     {
-        public CloudProjectInfoProxy(void* p0, bool p1) { }
-        public void* getNativeObjectAsCloudProjectInfo() => default;
+        public CloudProjectInfoProxy(global::CloudProjectInfo* p0, bool p1) { }
+        public global::CloudProjectInfo* getNativeObjectAsCloudProjectInfo() => default;
         public CloudProjectInfoProxy() { }
     }
     public enum FabricationExportTypeProxy
@@ -25,12 +25,9 @@ namespace Autodesk.Revit.Proxy.ApplicationServices
 
 namespace Autodesk.Revit.Proxy.DB
 {
-    public partial class ApplicationProxy
+    public partial class ArgumentNullExceptionProxy : global::System.Exception
     {
-    }
-    public partial class ArgumentNullExceptionProxy
-    {
-        public ArgumentNullExceptionProxy(global::Autodesk.Revit.Proxy.DB.FunctionIdProxy p0, object p1, string p2) { }
+        public ArgumentNullExceptionProxy(object p0, object p1, string p2) { }
         public ArgumentNullExceptionProxy() { }
     }
     public partial class ColorProxy
@@ -38,7 +35,7 @@ namespace Autodesk.Revit.Proxy.DB
     }
     public unsafe partial class ConnectionSettingsProxy
     {
-        public void* getNativeObjectAsConnectionSettings() => default;
+        public global::ConnectionSettings* getNativeObjectAsConnectionSettings() => default;
     }
     public enum ConnectorDomainTypeProxy
     {
@@ -46,25 +43,13 @@ namespace Autodesk.Revit.Proxy.DB
     public enum ConnectorProfileTypeProxy
     {
     }
-    public partial class DisplayingOptionsDialogEventArgsProxy
-    {
-    }
-    public partial class DockablePaneIdProxy
-    {
-    }
     public unsafe partial class DocumentProxy
     {
-        public void* getNativeObjectAsADocument() => default;
-    }
-    public partial class DuctFittingAndAccessoryDataProxy
-    {
-    }
-    public enum EditorInteractionTypeProxy
-    {
+        public global::ADocument* getNativeObjectAsADocument() => default;
     }
     public unsafe partial class ElementFilterProxy
     {
-        public void* getNativeObjectAsElementFilter() => default;
+        public global::ElementFilter* getNativeObjectAsElementFilter() => default;
     }
     public partial class ElementIdProxy
     {
@@ -74,58 +59,49 @@ namespace Autodesk.Revit.Proxy.DB
     public partial class ElementProxy
     {
     }
-    public partial class ElementTypeProxy
+    public partial class ElementTypeProxy : global::Autodesk.Revit.Proxy.DB.ElementProxy
     {
     }
-    public partial class EntityProxy
+    public partial class EntityProxy : global::Autodesk.Revit.Proxy.DB.ExtensibleStorage.EntityProxy
     {
     }
     public partial class ExternalResourceLoadDataProxy
     {
     }
-    public enum ExternalResourceUIBrowseResultTypeProxy
-    {
-    }
     public partial class FabricationItemFileProxy
-    {
-    }
-    public partial class FabricationPartSizeMapProxy
     {
     }
     public partial class FabricationServiceButtonProxy
     {
     }
-    public partial class FamilySymbolProxy
+    public partial class FamilySymbolProxy : global::Autodesk.Revit.Proxy.DB.ElementProxy
     {
     }
-    public enum FilterDialogProxy
+    public partial class FilterDialogProxy : global::Autodesk.Revit.Proxy.UI.FilterDialogProxy
     {
     }
     public unsafe partial class FilteredWorksetCollectorProxy
     {
-        public FilteredWorksetCollectorProxy(void* p0, bool p1) { }
+        public FilteredWorksetCollectorProxy(global::FilteredWorksetCollector* p0, bool p1) { }
         public FilteredWorksetCollectorProxy() { }
     }
     public unsafe partial class ForgeDataConnectionProxy
     {
-        public ForgeDataConnectionProxy(void* p0, bool p1) { }
+        public ForgeDataConnectionProxy(global::ForgeDataConnection* p0, bool p1) { }
         public ForgeDataConnectionProxy() { }
     }
     public unsafe partial class ForgeSchemaClosureProxy
     {
-        public void* getNativeObjectAsForgeSchemaClosure() => default;
+        public global::ForgeSchemaClosure* getNativeObjectAsForgeSchemaClosure() => default;
     }
     public unsafe partial class ForgeTypeIdProxy
     {
-        public void* getNativeObjectAsForgeTypeId() => default;
+        public global::ForgeTypeId* getNativeObjectAsForgeTypeId() => default;
     }
     public partial class FormatOptionsProxy
     {
     }
-    public partial class FunctionIdProxy
-    {
-    }
-    public partial interface IFCExternalServiceUIDataProxy
+    public partial class IFCExternalServiceUIDataProxy : global::Autodesk.Revit.Proxy.UI.IFCExternalServiceUIDataProxy
     {
     }
     public partial interface IOpenFromCloudCallbackBase
@@ -139,7 +115,7 @@ namespace Autodesk.Revit.Proxy.DB
     }
     public unsafe partial class ModelPathProxy
     {
-        public void* getNativeObjectAsModelPath() => default;
+        public global::Autodesk.Revit.DB.ModelPath* getNativeObjectAsModelPath() => default;
     }
     public partial class OpenOptionsProxy
     {
@@ -150,19 +126,16 @@ namespace Autodesk.Revit.Proxy.DB
     public partial class ParameterElementDataProxy
     {
     }
-    public partial class PipeFittingAndAccessoryDataProxy
-    {
-    }
-    public partial class PipeFittingAndAccessoryPressureDropUIDataProxy
+    public partial class PipeFittingAndAccessoryPressureDropUIDataProxy : global::Autodesk.Revit.Proxy.UI.Plumbing.PipeFittingAndAccessoryPressureDropUIDataProxy
     {
     }
     public partial class PlaneProxy
     {
     }
-    public partial class PointCloudInstanceProxy
+    public partial class PointCloudInstanceProxy : global::Autodesk.Revit.Proxy.DB.ElementProxy
     {
     }
-    public partial class PointCloudTypeProxy
+    public partial class PointCloudTypeProxy : global::Autodesk.Revit.Proxy.DB.ElementProxy
     {
     }
     public partial class RecentFileProviderProxy
@@ -174,7 +147,7 @@ namespace Autodesk.Revit.Proxy.DB
     public partial class ReferenceProxy
     {
     }
-    public enum RevitCommandIdProxy
+    public partial class RevitCommandIdProxy : global::Autodesk.Revit.Proxy.UI.RevitCommandIdProxy
     {
     }
     public partial class RevitLinkUIUtilsProxy
@@ -183,7 +156,7 @@ namespace Autodesk.Revit.Proxy.DB
     public enum SectionTypeProxy
     {
     }
-    public partial class TableViewProxy
+    public partial class TableViewProxy : global::Autodesk.Revit.Proxy.DB.ElementProxy
     {
     }
     public partial class TableViewUIUtilsProxy
@@ -191,7 +164,7 @@ namespace Autodesk.Revit.Proxy.DB
     }
     public unsafe partial class TritonMeshGeometryProxy
     {
-        public void* getNativeObjectAsTritonMeshGeometry() => default;
+        public global::TritonMeshGeometry* getNativeObjectAsTritonMeshGeometry() => default;
     }
     public partial class UIFabricationUtilsProxy
     {
@@ -199,13 +172,10 @@ namespace Autodesk.Revit.Proxy.DB
     public partial class UIPlumbingUtilsProxy
     {
     }
-    public partial class UIThemeProxy
-    {
-    }
     public partial class UnitsProxy
     {
     }
-    public partial class ViewProxy
+    public partial class ViewProxy : global::Autodesk.Revit.Proxy.DB.ElementProxy
     {
     }
     public partial class ViewSheetSetUIProxy
@@ -213,7 +183,7 @@ namespace Autodesk.Revit.Proxy.DB
     }
     public unsafe partial class WorksetFilterProxy
     {
-        public void* getNativeObjectAsWorksetFilter() => default;
+        public global::WorksetFilter* getNativeObjectAsWorksetFilter() => default;
     }
     public partial class WorksetIdProxy
     {
@@ -243,11 +213,11 @@ namespace Autodesk.Revit.Proxy.DB.ForgeDM
 {
     public unsafe partial class CloudHubProxy
     {
-        public void* getNativeObjectAsCloudHub() => default;
+        public global::CloudHub* getNativeObjectAsCloudHub() => default;
     }
     public unsafe partial class CloudProjectProxy
     {
-        public void* getNativeObjectAsCloudProject() => default;
+        public global::CloudProject* getNativeObjectAsCloudProject() => default;
     }
 }
 
@@ -324,25 +294,29 @@ namespace Autodesk.Revit.Proxy.UI
     }
     public partial class FamilyInstancePlacingArgsProxy
     {
+        public void Dispose() { }
         public bool IsValidObject;
     }
     public partial class FileDialogProxy
     {
+        public void Dispose() { }
         public bool IsValidObject;
     }
-    public partial class FileOpenDialogProxy
+    public partial class FileOpenDialogProxy : global::Autodesk.Revit.Proxy.UI.FileDialogProxy
     {
     }
-    public partial class FileSaveDialogProxy
+    public partial class FileSaveDialogProxy : global::Autodesk.Revit.Proxy.UI.FileDialogProxy
     {
     }
     public partial class FilterDialogProxy
     {
+        public void Dispose() { }
         public bool IsValidObject;
     }
-    public partial interface IFCExternalServiceUIDataProxy
+    public partial class IFCExternalServiceUIDataProxy
     {
-        bool IsValidObject { get; set; }
+        public void Dispose() { }
+        public bool IsValidObject;
     }
     public enum ItemSelectionDialogResultProxy
     {
@@ -409,6 +383,7 @@ namespace Autodesk.Revit.Proxy.UI
     public partial class UIDocumentProxy
     {
         public bool IsValidObject;
+        public void Dispose() { }
     }
     public partial class UISaveAsOptionsProxy
     {
@@ -416,7 +391,7 @@ namespace Autodesk.Revit.Proxy.UI
     public partial class UIThemeManagerProxy
     {
     }
-    public partial class UIThemeProxy
+    public enum UIThemeProxy
     {
     }
     public partial class UIViewProxy
@@ -518,10 +493,12 @@ namespace Autodesk.Revit.Proxy.UI.Plumbing
 {
     public partial class PipeFittingAndAccessoryPressureDropUIDataItemProxy
     {
+        public void Dispose() { }
         public bool IsValidObject;
     }
     public partial class PipeFittingAndAccessoryPressureDropUIDataProxy
     {
+        public void Dispose() { }
         public bool IsValidObject;
     }
 }

@@ -1,20 +1,7 @@
-// Stands in for Revit's managed API and host libraries (RevitAPI, UIFramework, DBManagedServices and the rest): the Autodesk types and members it uses. Declarations only: empty bodies, default returns.
+// Stands in for Revit's managed API and host libraries (RevitAPI, UIFramework, DBManagedServices and the rest) as Revit's own UI code in 011 and 014 calls them: the Autodesk types and the members used. Declarations only: empty bodies, default returns.
 #pragma warning disable
 namespace Autodesk
 {
-    public partial class RibbonSplitButton
-    {
-        public global::System.Windows.Controls.Orientation Orientation;
-        public object Size;
-        public bool ShowText;
-        public bool ShowImage;
-        public bool IsSplit;
-        public bool IsSynchronizedWithCurrentItem;
-        public object CurrentChanged;
-        public int Current;
-        public global::Autodesk.RibbonSplitButton Items;
-        public void Add(object p0) { }
-    }
     public partial class Utility
     {
         public static void VerifyStringArgumentNotEmpty(string p0, string p1) { }
@@ -68,6 +55,9 @@ namespace Autodesk.Revit
     {
     }
     public partial struct NativeRef
+    {
+    }
+    public partial class ProxyInterfaceBase
     {
     }
     public partial struct Read

@@ -1,51 +1,38 @@
-// Stands in for Revit's managed API and host libraries (RevitAPI, UIFramework, DBManagedServices and the rest): the Native types and members it uses. Declarations only: empty bodies, default returns.
+// Stands in for Revit's managed API and host libraries (RevitAPI, UIFramework, DBManagedServices and the rest) as Revit's own UI code in 011 and 014 calls them: the Native types and the members used. Declarations only: empty bodies, default returns.
 #pragma warning disable
-public partial class ApplicationProxy
+public partial struct ADocument
 {
 }
-public partial class DisplayingOptionsDialogEventArgsProxy
+public partial struct CloudHub
 {
 }
-public partial class DockablePaneIdProxy
+public partial struct CloudProject
 {
 }
-public partial class DuctFittingAndAccessoryDataProxy
+public partial struct CloudProjectInfo
 {
 }
-public enum EntityProxy
+public partial struct ConnectionSettings
 {
 }
-public partial class FabricationPartSizeMap
-{
-    public global::Autodesk.Revit.Proxy.DB.Fabrication.FabricationPartSizeMapProxy getProxy() => default;
-}
-public partial class FabricationPartSizeMapProxy
+public partial struct ElementFilter
 {
 }
-public partial struct FilterDialogProxy
-{
-    public bool IsValidObject;
-}
-public partial class FunctionIdProxy
-{
-    public FunctionIdProxy(string p0, int p1, string p2) { }
-    public FunctionIdProxy() { }
-}
-public partial interface IFCExternalServiceUIDataProxy
-{
-    bool IsValidObject { get; set; }
-}
-public partial class PipeFittingAndAccessoryDataProxy
+public partial struct FilteredWorksetCollector
 {
 }
-public partial class PipeFittingAndAccessoryPressureDropUIDataProxy
+public partial struct ForgeDataConnection
 {
-    public bool IsValidObject;
 }
-public partial struct RevitCommandIdProxy
+public partial struct ForgeSchemaClosure
 {
-    public bool IsValidObject;
 }
-public partial class UIThemeProxy
+public partial struct ForgeTypeId
+{
+}
+public partial struct TritonMeshGeometry
+{
+}
+public partial struct WorksetFilter
 {
 }

@@ -1,4 +1,4 @@
-// Stands in for Revit's RevitAPIUI.dll: Result, UIControlledApplication, UIApplication and ExternalCommandData as the add-in calls them.
+// Stands in for Revit's RevitAPIUI.dll: Result and UIControlledApplication as the add-in calls them (011 holds the rest).
 using Autodesk.Revit.ApplicationServices;
 
 namespace Autodesk.Revit.UI
@@ -9,7 +9,7 @@ namespace Autodesk.Revit.UI
         Succeeded = 0
     }
 
-    public class UIControlledApplication
+    public partial class UIControlledApplication
     {
         public ControlledApplication ControlledApplication { get; set; }
 
@@ -23,20 +23,7 @@ namespace Autodesk.Revit.UI
 
         public RibbonPanel CreateRibbonPanel(string tabName, string panelName)
         {
-            return new RibbonPanel();
+            return null;
         }
-    }
-
-    public class UIApplication
-    {
-        public DockablePane GetDockablePane(DockablePaneId id)
-        {
-            return new DockablePane();
-        }
-    }
-
-    public class ExternalCommandData
-    {
-        public UIApplication Application { get; set; }
     }
 }

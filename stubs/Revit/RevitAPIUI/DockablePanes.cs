@@ -1,45 +1,46 @@
-// Stands in for Revit's RevitAPIUI.dll: DockablePaneId, DockablePane, DockablePaneProviderData and DockablePaneState as the add-in calls them.
+// Stands in for Revit's RevitAPIUI.dll: DockablePaneId, DockablePaneProviderData and the DockablePane and
+// DockablePaneState members the add-in calls (011 holds the rest of these classes). Declarations only.
 using System;
 using System.Windows;
 using Autodesk.Revit.DB;
 
 namespace Autodesk.Revit.UI
 {
-    public class DockablePaneId
+    public partial class DockablePaneId
     {
         public DockablePaneId(Guid value)
         {
         }
+
+        internal DockablePaneId(object proxy)
+        {
+        }
     }
 
-    public class DockablePane
+    public partial class DockablePaneProviderData
     {
-        private bool shown;
+        public FrameworkElement FrameworkElement { get; set; }
+        public bool VisibleByDefault { get; set; }
+        public DockablePaneState InitialState { get; set; }
+    }
 
+    public partial class DockablePane
+    {
         public void Show()
         {
-            shown = true;
         }
 
         public void Hide()
         {
-            shown = false;
         }
 
         public bool IsShown()
         {
-            return shown;
+            return false;
         }
     }
 
-    public class DockablePaneProviderData
-    {
-        public FrameworkElement FrameworkElement { get; set; }
-        public bool VisibleByDefault { get; set; }
-        public DockablePaneState InitialState { get; set; } = new DockablePaneState();
-    }
-
-    public class DockablePaneState
+    public partial class DockablePaneState
     {
         public DockPosition DockPosition { get; set; }
 

@@ -7,7 +7,6 @@ namespace Autodesk { }
 namespace Autodesk.Internal.Construction { }
 namespace Autodesk.Internal.InfoCenter { }
 namespace Autodesk.Revit { }
-namespace Autodesk.Revit.Application { }
 namespace Autodesk.Revit.Application.Element { }
 namespace Autodesk.Revit.Application.Parameters.Binding { }
 namespace Autodesk.Revit.ApplicationServices { }
@@ -23,7 +22,6 @@ namespace Autodesk.Revit.DB.Events { }
 namespace Autodesk.Revit.DB.ExtensibleStorage { }
 namespace Autodesk.Revit.DB.ExternalService { }
 namespace Autodesk.Revit.DB.ExternalService.UI { }
-namespace Autodesk.Revit.DB.Fabrication { }
 namespace Autodesk.Revit.DB.Mechanical { }
 namespace Autodesk.Revit.DB.Plumbing { }
 namespace Autodesk.Revit.DB.PointClouds { }
@@ -72,5 +70,4 @@ namespace ProxyClassGenerator_Overrider { }
 namespace RibbonTooltips { }
 namespace SlogData { }
 namespace SlogRL { }
-namespace UIFramework { }
 namespace UIFrameworkServices { }

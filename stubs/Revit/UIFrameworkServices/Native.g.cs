@@ -1,8 +1,5 @@
-// Stands in for the native C++ layer of Revit's UIFrameworkServices.dll, compiled into 014's assembly: the Native types and members it uses. Declarations only: empty bodies, default returns.
+// Stands in for the native C++ layer of Revit's UIFrameworkServices.dll, compiled into 014's assembly: the Native types and the members used. Declarations only: empty bodies, default returns.
 #pragma warning disable
-public partial struct ADocument
-{
-}
 internal partial struct AnalyticalDistributionNodeUpstreamData
 {
 }
@@ -94,7 +91,7 @@ public partial struct ParametersProviderParameterChangedEvent
 {
     public partial class ParametersProviderParameterChangeType
     {
-        internal static int ITEM_COUNT_CHANGED;
+        public static int ITEM_COUNT_CHANGED;
     }
 }
 internal partial struct ParametersProviderParameterChangedNativeObserver

@@ -11,12 +11,12 @@ namespace UIFrameworkServices
     }
     public partial class TypeMatcher
     {
-        internal static bool Match(global::System.Collections.Generic.IList<string> p0, string p1) => default;
+        public static bool Match(global::System.Collections.Generic.IList<string> p0, string p1) => default;
     }
     internal unsafe partial class WeakPointerHolder
     {
-        internal global::DBManagedServices.ParametersProvider* getValidPtr() => default;
-        internal bool isValid() => default;
+        public global::DBManagedServices.ParametersProvider* getValidPtr() => default;
+        public bool isValid() => default;
     }
     public partial class WPFCollectionParameterItem
     {

@@ -1,26 +1,27 @@
-// Stands in for the native C++ layer of Revit's UIFrameworkServices.dll, compiled into 014's assembly: the UIFrameworkServices types and members it uses. Declarations only: empty bodies, default returns.
+// Stands in for the native C++ layer of Revit's UIFrameworkServices.dll, compiled into 014's assembly: the UIFrameworkServices types and the members used. Declarations only: empty bodies, default returns.
 #pragma warning disable
 namespace UIFrameworkServices
 {
     internal partial class ClicUi
     {
-        internal static global::UIFrameworkServices.ClicUi Instance() => default;
-        internal void FireDisplayClicUi() { }
+        public static global::UIFrameworkServices.ClicUi Instance() => default;
+        public void FireDisplayClicUi() { }
     }
-    internal partial class ExternalCommandHelper
+    public partial class ExternalCommandHelper
     {
+        public static void onJournalPlayback(string p0) { }
     }
     internal unsafe partial class ParametersProviderRegistrationNETEvent
     {
-        internal static void notifyRegistrationChanged(global::ParametersProviderRegistrationEvent* p0) { }
+        public static void notifyRegistrationChanged(global::ParametersProviderRegistrationEvent* p0) { }
     }
     internal partial struct WebServiceWrapperImp
     {
         public partial class BalloonType
         {
-            internal static object Error;
-            internal static object Info;
-            internal static object Notification;
+            public static object Error;
+            public static object Info;
+            public static object Notification;
         }
     }
 }

@@ -74,6 +74,7 @@ namespace Autodesk.Revit.UI
     /// </summary>    
     public string AssemblyName
     {
+      get { return this.getAssemblyName(); }
       set { this.setAssemblyName(value); }
     }
     /// <summary>
@@ -81,6 +82,7 @@ namespace Autodesk.Revit.UI
     /// </summary>    
     public string ClassName
     {
+      get { return this.getClassName(); }
       set { this.setClassName(value); }
     }
     /// <summary>

@@ -10,7 +10,7 @@ namespace Autodesk.Revit.UI
   /// <summary>
   /// Represents a dockable pane.
   /// </summary>
-  public class DockablePane : IDisposable
+  public partial class DockablePane : IDisposable
   {
     /// <summary>
     /// Construction with proxy.

@@ -10,7 +10,7 @@ namespace Autodesk.Revit.UI
   /// <summary>
   /// Represents a state for a dockable pane established by a UI external application.
   /// </summary>
-  public class DockablePaneState : IDisposable
+  public partial class DockablePaneState : IDisposable
   {
     /// <summary>
     /// Construction with proxy.

@@ -10,7 +10,7 @@ namespace Autodesk.Revit.UI
     /// <summary>
     /// Provides settings of a ribbon item that added by users.
     /// </summary>
-    public class RibbonItem
+    public partial class RibbonItem
     {
 
         /// <summary>

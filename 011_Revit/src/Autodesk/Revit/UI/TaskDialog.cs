@@ -7,7 +7,7 @@ using Autodesk.Revit.Exceptions;
 
 namespace Autodesk.Revit.UI
 {
-    public class TaskDialog : APIObject
+    public partial class TaskDialog : APIObject
     {
         private string m_title;
 

@@ -18,7 +18,7 @@ namespace Autodesk.Revit.UI
             {
                 return false;
             }
-            return (byte)(((RibbonItem)ribbonTextBox).IsEnabled && ((RibbonItem)ribbonTextBox).IsVisible ? 1 : 0) != 0;
+            return (byte)(((Autodesk.Windows.RibbonItem)ribbonTextBox).IsEnabled && ((Autodesk.Windows.RibbonItem)ribbonTextBox).IsVisible ? 1 : 0) != 0;
         }
 
         public virtual void Execute(object parameter)

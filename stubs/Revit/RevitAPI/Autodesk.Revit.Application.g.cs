@@ -1,8 +1,0 @@
-// Stands in for Revit's managed API and host libraries (RevitAPI, UIFramework, DBManagedServices and the rest): the Autodesk.Revit.Application types and members it uses. Declarations only: empty bodies, default returns.
-#pragma warning disable
-namespace Autodesk.Revit.Application
-{
-    public partial class ActiveAddInId
-    {
-    }
-}

@@ -1,0 +1,11 @@
+// Stands in for the native C++ layer of Revit's RevitAPIUI.dll, compiled into 011's assembly: the APIUIUnmanaged types and the members used. Declarations only: empty bodies, default returns.
+#pragma warning disable
+namespace APIUIUnmanaged
+{
+    public partial struct CustomOptionsPage
+    {
+    }
+    public partial struct DialogTemplate
+    {
+    }
+}

@@ -1,0 +1,11 @@
+// Stands in for the native C++ layer of Revit's RevitAPIUI.dll, compiled into 011's assembly: the Gdiplus types and the members used. Declarations only: empty bodies, default returns.
+#pragma warning disable
+namespace Gdiplus
+{
+    public partial struct GpPath
+    {
+    }
+    public partial struct GraphicsPath
+    {
+    }
+}

@@ -1,0 +1,8 @@
+// Stands in for the native C++ layer of Revit's RevitAPIUI.dll, compiled into 011's assembly: the PlacementTagsA types and the members used. Declarations only: empty bodies, default returns.
+#pragma warning disable
+namespace PlacementTagsA
+{
+    public partial class __clr_placement_new_t
+    {
+    }
+}

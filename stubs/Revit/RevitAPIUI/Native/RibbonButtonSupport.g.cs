@@ -1,0 +1,8 @@
+// Stands in for the native C++ layer of Revit's RevitAPIUI.dll, compiled into 011's assembly: the RibbonButtonSupport types and the members used. Declarations only: empty bodies, default returns.
+#pragma warning disable
+namespace RibbonButtonSupport
+{
+    public partial class __clr_placement_new_t
+    {
+    }
+}
