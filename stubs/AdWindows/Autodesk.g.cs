@@ -15,10 +15,10 @@ namespace Autodesk.Windows
     public enum RibbonItemType
     {
         ToggleButton,
-        SplitButton,
         RadioButtonGroup,
         TextBox,
         PulldownButton,
+        SplitButton,
     }
     public partial class RibbonMenuItem
     {
@@ -36,9 +36,9 @@ namespace Autodesk.Windows
         public global::Autodesk.Windows.RibbonItemSize Size;
         public global::System.Windows.Controls.Orientation Orientation;
         public bool ShowText;
+        public bool ShowImage;
         public global::Autodesk.Windows.RibbonToggleButton Current;
         public global::Autodesk.Windows.RibbonRadioButtonGroup Items;
-        public bool ShowImage;
         public void Add(global::Autodesk.Windows.RibbonToggleButton p0) { }
     }
     public partial class RibbonRowBreak : global::Autodesk.Windows.RibbonItem

@@ -30,8 +30,8 @@ namespace Autodesk.Revit.DB
     }
     public partial class Document
     {
-        public global::Autodesk.Revit.Proxy.DB.DocumentProxy getProxy() => default;
         public static global::Autodesk.Revit.DB.IFamilyLoadOptions GetRevitUIFamilyLoadOptions() => default;
+        public global::Autodesk.Revit.Proxy.DB.DocumentProxy getProxy() => default;
     }
     public partial class Element
     {
@@ -162,8 +162,8 @@ namespace Autodesk.Revit.DB
     }
     public partial class ModelPath
     {
-        public global::Autodesk.Revit.Proxy.DB.ModelPathProxy getProxy() => default;
         public global::Autodesk.Revit.DB.ModelPath getProxyAsModelPathProxy() => default;
+        public global::Autodesk.Revit.Proxy.DB.ModelPathProxy getProxy() => default;
         public object getNativeObjectAsModelPath() => default;
     }
     public partial class ModelPathUtils
@@ -191,9 +191,9 @@ namespace Autodesk.Revit.DB
     }
     public partial class OpenOptions
     {
-        public global::Autodesk.Revit.Proxy.DB.OpenOptionsProxy getProxy() => default;
         public bool Audit;
         public object DetachFromCentralOption;
+        public global::Autodesk.Revit.Proxy.DB.OpenOptionsProxy getProxy() => default;
     }
     public partial class Outline
     {
@@ -311,8 +311,8 @@ namespace Autodesk.Revit.DB.Events
     {
         public object getProxy() => default;
         public RevitAPIPreEventArgs(object p0) { }
-        public RevitAPIPreEventArgs(global::Autodesk.Revit.Proxy.UI.Events.ApplicationClosingEventArgsProxy p0) { }
         public RevitAPIPreEventArgs(global::Autodesk.Revit.Proxy.UI.Events.DialogBoxShowingEventArgsProxy p0) { }
+        public RevitAPIPreEventArgs(global::Autodesk.Revit.Proxy.UI.Events.ApplicationClosingEventArgsProxy p0) { }
         public RevitAPIPreEventArgs() { }
     }
     public partial class RevitAPISingleEventArgs
@@ -345,8 +345,8 @@ namespace Autodesk.Revit.DB.ExternalService
         public IExternalServerManagedWrapper(global::Autodesk.Revit.DB.ExternalService.IExternalServer p0) { }
         public object m_managedInstance;
         public IExternalServerManagedWrapper(object p0) { }
-        public IExternalServerManagedWrapper(global::Autodesk.Revit.DB.IDuctFittingAndAccessoryPressureDropUIServer p0) { }
         public IExternalServerManagedWrapper(global::Autodesk.Revit.DB.IPipeFittingAndAccessoryPressureDropUIServer p0) { }
+        public IExternalServerManagedWrapper(global::Autodesk.Revit.DB.IDuctFittingAndAccessoryPressureDropUIServer p0) { }
         public IExternalServerManagedWrapper() { }
     }
     public partial interface ISnappingServerBase

@@ -4,71 +4,71 @@ internal unsafe partial class Module1
 {
     internal static void mix(global::DockablePaneId* p0) { }
     internal static void mft(global::TransactionIdentity* p0) { }
+    internal static void mej(void* p0) { }
     internal static void DestroyCalculatedParamId(global::CalculatedParamId* p0) { }
     internal static void mfq(void* p0) { }
-    internal static object ConvertRevitFileInfoProxyListToPublic(object p0, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.UI.RevitFileInfo> p1, object p2) => default;
-    internal static object ConvertLinkLoadResultDictionaryToProxy(object p0, ref object p1, object p2) => default;
     internal static void iys(global::NativeValueHandle* p0, global::NativeValueHandle* p1) { }
-    internal static object ConvertStringProxyListToPublic(global::System.Collections.Generic.IList<string> p0, ref global::System.Collections.Generic.IList<string> p1, object p2) => default;
-    internal static void mej(void* p0) { }
-    internal static void DestructDockablePaneId(global::DockablePaneId* p0) { }
-    internal static void delete(global::DockablePaneId* p0, ulong p1) { }
-    internal static object ConvertGuidStringDictionaryProxyToPublic(global::System.Collections.Generic.IDictionary<global::System.Guid, string> p0, ref global::System.Collections.Generic.IDictionary<global::System.Guid, string> p1, object p2) => default;
-    internal static object ConvertGuidStringDictionaryToProxy(global::System.Collections.Generic.IDictionary<global::System.Guid, string> p0, ref global::System.Collections.Generic.IDictionary<global::System.Guid, string> p1, object p2) => default;
     internal static void validateManagedInstance(void* p0) { }
     internal static void* mcx(void* p0) => default;
     internal static void validateNativeInstance(void* p0) { }
-    internal static object ConvertStringListToProxy(global::System.Collections.Generic.IList<string> p0, ref global::System.Collections.Generic.IList<string> p1, object p2) => default;
+    internal static void DestructDockablePaneId(global::DockablePaneId* p0) { }
+    internal static void delete(global::DockablePaneId* p0, ulong p1) { }
     internal static global::Autodesk.Revit.Proxy.UI.ColorSelectionDialogProxy llx() => default;
+    internal static global::Autodesk.Revit.Proxy.UI.Electrical.ElectricalAnalyticalLoadSetUIDataProxy lnc() => default;
+    internal static object ConvertRevitFileInfoProxyListToPublic(object p0, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.UI.RevitFileInfo> p1, object p2) => default;
+    internal static object CreateSelectableInViewFilterProxy(object p0, object p1, bool p2) => default;
+    internal static object CreateSelectableInViewFilterProxy(object p0, object p1) => default;
+    internal static object ConvertLinkLoadResultDictionaryToProxy(object p0, ref object p1, object p2) => default;
+    internal static object ConvertStringProxyListToPublic(global::System.Collections.Generic.IList<string> p0, ref global::System.Collections.Generic.IList<string> p1, object p2) => default;
+    internal static object ConvertGuidStringDictionaryProxyToPublic(global::System.Collections.Generic.IDictionary<global::System.Guid, string> p0, ref global::System.Collections.Generic.IDictionary<global::System.Guid, string> p1, object p2) => default;
+    internal static object ConvertGuidStringDictionaryToProxy(global::System.Collections.Generic.IDictionary<global::System.Guid, string> p0, ref global::System.Collections.Generic.IDictionary<global::System.Guid, string> p1, object p2) => default;
+    internal static object ConvertStringListToProxy(global::System.Collections.Generic.IList<string> p0, ref global::System.Collections.Generic.IList<string> p1, object p2) => default;
+    internal static object mhz(void* p0) => default;
+    internal static void kyq(object p0, string p1) { }
     internal static object ConvertTransferredProjectStandardsEventArgsProxyToPublic(object p0, ref global::Autodesk.Revit.UI.Events.TransferredProjectStandardsEventArgs p1) => default;
     internal static object ConvertSelectionChangedEventArgsProxyToPublic(object p0, ref global::Autodesk.Revit.UI.Events.SelectionChangedEventArgs p1) => default;
     internal static object ConvertFaceBasedPlacementTypeProxyListToPublic(object p0, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.UI.FaceBasedPlacementType> p1, object p2) => default;
     internal static object ConvertStringDictionaryProxyToPublic(global::System.Collections.Generic.IDictionary<string, string> p0, ref global::System.Collections.Generic.IDictionary<string, string> p1, object p2) => default;
     internal static object ConvertElementIdDictionaryToProxy(object p0, ref object p1, object p2) => default;
-    internal static global::Autodesk.Revit.Proxy.UI.Electrical.ElectricalAnalyticalLoadSetUIDataProxy lnc() => default;
+    internal static void DoDragDrop() { }
+    internal static bool ModelPathExists(object p0) => default;
     internal static void ConvertDuctFittingPressureDropUIDataItemFromProxy(object p0, ref global::Autodesk.Revit.UI.Mechanical.DuctFittingAndAccessoryPressureDropUIDataItem p1) { }
     internal static void kpw() { }
-    internal static object CreateSelectableInViewFilterProxy(object p0, object p1, bool p2) => default;
-    internal static object CreateSelectableInViewFilterProxy(object p0, object p1) => default;
     internal static void __ExceptionPtrDestroy(void* p0) { }
     internal static void __ExceptionPtrCopy(void* p0, void* p1) { }
     internal static void _com_issue_error(int p0) { }
     internal static void VariantInit(void* p0) { }
     internal static int VariantCopy(void* p0, void* p1) => default;
+    internal static global::Autodesk.Revit.UI.RibbonPanel CreatePanelInTab(global::Autodesk.Windows.RibbonTab p0, string p1) => default;
     internal static void kls(void* p0, ulong p1) { }
     internal static sbyte* klm(ulong p0) => default;
     internal static void klj() { }
     internal static void ktc(void* p0) { }
-    internal static object mhz(void* p0) => default;
-    internal static void kyq(object p0, string p1) { }
     internal static bool mrh(void* p0, void* p1) => default;
     internal static void* jeb(void* p0) => default;
+    internal static bool ProductIsRS() => default;
     internal static void kys(void* p0, string p1) { }
     internal static global::ATL.IAtlStringMgr* AfxGetStringManager() => default;
-    internal static void DoDragDrop() { }
-    internal static bool ModelPathExists(object p0) => default;
+    internal static global::Autodesk.Revit.Proxy.UI.TemporaryGraphicsCommandDataProxy CreateTemporaryGraphicsCommandDataProxy() => default;
     internal static long mhp(long p0) => default;
+    internal static void ReleaseUIApplicationSingleton() { }
+    internal static global::Autodesk.Revit.Proxy.UI.DockablePaneStateProxy CreateDockablePaneStateProxy(global::Autodesk.Revit.UI.DockablePaneState p0) => default;
     internal static void memmove(void* p0, void* p1, ulong p2) { }
+    internal static global::Autodesk.Revit.Proxy.UI.DockablePaneStateProxy CreateDockablePaneStateProxy() => default;
     internal static void delete(void* p0, ulong p1) { }
     internal static long* ijt;
     internal static long mru() => default;
-    internal static global::Autodesk.Revit.UI.RibbonPanel CreatePanelInTab(global::Autodesk.Windows.RibbonTab p0, string p1) => default;
-    internal static bool ProductIsRS() => default;
+    internal static void ClearApplicationList(void* p0) { }
+    internal static global::Autodesk.Revit.Proxy.UI.PromptForFamilyInstancePlacementOptionsProxy NewPromptForFamilyInstancePlacementOptionsProxy(global::Autodesk.Revit.UI.PromptForFamilyInstancePlacementOptions p0) => default;
+    internal static global::Autodesk.Revit.Proxy.UI.PromptForFamilyInstancePlacementOptionsProxy NewPromptForFamilyInstancePlacementOptionsProxy() => default;
+    internal static global::Autodesk.Revit.Proxy.DB.RevitCommandIdProxy lpn(string p0, uint p1) => default;
     internal static bool lcg(void* p0, void* p1) => default;
     internal static void lcr(ulong p0) { }
     internal static bool lcv(void* p0, void* p1) => default;
     internal static void ldf(void* p0) { }
-    internal static void ReleaseUIApplicationSingleton() { }
     internal static void ldo(void* p0) { }
-    internal static global::Autodesk.Revit.Proxy.UI.TemporaryGraphicsCommandDataProxy CreateTemporaryGraphicsCommandDataProxy() => default;
-    internal static global::Autodesk.Revit.Proxy.UI.DockablePaneStateProxy CreateDockablePaneStateProxy(global::Autodesk.Revit.UI.DockablePaneState p0) => default;
-    internal static global::Autodesk.Revit.Proxy.UI.DockablePaneStateProxy CreateDockablePaneStateProxy() => default;
     internal static void lge(void* p0, void* p1) { }
     internal static void mis(void* p0) { }
-    internal static global::Autodesk.Revit.Proxy.UI.PromptForFamilyInstancePlacementOptionsProxy NewPromptForFamilyInstancePlacementOptionsProxy(global::Autodesk.Revit.UI.PromptForFamilyInstancePlacementOptions p0) => default;
-    internal static global::Autodesk.Revit.Proxy.DB.RevitCommandIdProxy lpn(string p0, uint p1) => default;
-    internal static void ClearApplicationList(void* p0) { }
-    internal static global::Autodesk.Revit.Proxy.UI.PromptForFamilyInstancePlacementOptionsProxy NewPromptForFamilyInstancePlacementOptionsProxy() => default;
     internal static void jgt(void* p0, ref global::System.Guid p1) { }
     internal static void* mit(uint p0, ulong p1, void* p2) => default;
     internal static global::Autodesk.Revit.Proxy.UI.DockablePaneProxy CreateDockablePaneProxy(global::Autodesk.Revit.UI.DockablePane p0) => default;
@@ -222,23 +222,23 @@ internal unsafe partial class Module1
     internal static void kve(void* p0) { }
     internal static void kvh(void* p0) { }
     internal static void jsk(void* p0) { }
-    internal static object ConvertLinkLoadResultDictionaryToProxy(global::System.Collections.Generic.IDictionary<string, global::Autodesk.Revit.DB.LinkLoadResult> p0, ref global::System.Collections.Generic.IDictionary<string, global::Autodesk.Revit.Proxy.DB.LinkLoadResultProxy> p1, global::_api_publictype_tag_idictionary p2) => default;
-    internal static object ConvertXYZProxyListToPublic(global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.XYZProxy> p0, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.DB.XYZ> p1, global::_api_publictype_tag_ilist p2) => default;
-    internal static object ConvertXYZListToProxy(global::System.Collections.Generic.IList<global::Autodesk.Revit.DB.XYZ> p0, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.XYZProxy> p1, global::_api_publictype_tag_ilist p2) => default;
-    internal static object ConvertSketchGalleryOptionsProxyListToPublic(object p0, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.UI.SketchGalleryOptions> p1, global::_api_publictype_tag_ilist p2) => default;
-    internal static object ConvertElementIdListToProxy(global::System.Collections.Generic.IList<global::Autodesk.Revit.DB.ElementId> p0, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.ElementIdProxy> p1, global::_api_publictype_tag_ilist p2) => default;
-    internal static object ConvertElementIdDictionaryToProxy(global::System.Collections.Generic.IDictionary<global::Autodesk.Revit.DB.ElementId, global::Autodesk.Revit.DB.ElementId> p0, ref global::System.Collections.Generic.IDictionary<global::Autodesk.Revit.Proxy.DB.ElementIdProxy, global::Autodesk.Revit.Proxy.DB.ElementIdProxy> p1, global::_api_publictype_tag_idictionary p2) => default;
-    internal static object ConvertColorProxyToPublic(global::Autodesk.Revit.Proxy.DB.ColorProxy p0, ref global::Autodesk.Revit.DB.Color p1) => default;
     internal static global::System.Collections.Generic.IList<global::Autodesk.Revit.DB.Reference> ivi(object p0, global::Autodesk.Revit.UI.Selection.ObjectType p1, bool p2, global::Autodesk.Revit.DB.ISelectionFilter p3, string p4, object p5) => default;
     internal static global::System.Collections.Generic.IList<global::Autodesk.Revit.DB.Reference> ivi(object p0, global::Autodesk.Revit.UI.Selection.ObjectType p1, bool p2, global::Autodesk.Revit.DB.ISelectionFilter p3, object p4, object p5) => default;
     internal static global::System.Collections.Generic.IList<global::Autodesk.Revit.DB.Reference> ivi(object p0, global::Autodesk.Revit.UI.Selection.ObjectType p1, bool p2, object p3, string p4, object p5) => default;
     internal static global::System.Collections.Generic.IList<global::Autodesk.Revit.DB.Reference> ivi(object p0, global::Autodesk.Revit.UI.Selection.ObjectType p1, bool p2, object p3, object p4, object p5) => default;
+    internal static object ConvertLinkLoadResultDictionaryToProxy(global::System.Collections.Generic.IDictionary<string, global::Autodesk.Revit.DB.LinkLoadResult> p0, ref global::System.Collections.Generic.IDictionary<string, global::Autodesk.Revit.Proxy.DB.LinkLoadResultProxy> p1, global::_api_publictype_tag_idictionary p2) => default;
+    internal static object ConvertXYZProxyListToPublic(global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.XYZProxy> p0, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.DB.XYZ> p1, global::_api_publictype_tag_ilist p2) => default;
+    internal static object ConvertXYZListToProxy(global::System.Collections.Generic.IList<global::Autodesk.Revit.DB.XYZ> p0, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.XYZProxy> p1, global::_api_publictype_tag_ilist p2) => default;
+    internal static global::Autodesk.Revit.Proxy.UI.UIDocumentProxy CreateUIDocumentProxy(global::Autodesk.Revit.DB.Document p0) => default;
     internal static global::System.Collections.Generic.IList<global::Autodesk.Revit.DB.Element> ivs(object p0, global::Autodesk.Revit.DB.ISelectionFilter p1, string p2) => default;
     internal static global::System.Collections.Generic.IList<global::Autodesk.Revit.DB.Element> ivs(object p0, global::Autodesk.Revit.DB.ISelectionFilter p1, object p2) => default;
     internal static global::System.Collections.Generic.IList<global::Autodesk.Revit.DB.Element> ivs(object p0, object p1, string p2) => default;
     internal static global::System.Collections.Generic.IList<global::Autodesk.Revit.DB.Element> ivs(object p0, object p1, object p2) => default;
+    internal static object ConvertSketchGalleryOptionsProxyListToPublic(object p0, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.UI.SketchGalleryOptions> p1, global::_api_publictype_tag_ilist p2) => default;
+    internal static object ConvertElementIdListToProxy(global::System.Collections.Generic.IList<global::Autodesk.Revit.DB.ElementId> p0, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.ElementIdProxy> p1, global::_api_publictype_tag_ilist p2) => default;
+    internal static object ConvertElementIdDictionaryToProxy(global::System.Collections.Generic.IDictionary<global::Autodesk.Revit.DB.ElementId, global::Autodesk.Revit.DB.ElementId> p0, ref global::System.Collections.Generic.IDictionary<global::Autodesk.Revit.Proxy.DB.ElementIdProxy, global::Autodesk.Revit.Proxy.DB.ElementIdProxy> p1, global::_api_publictype_tag_idictionary p2) => default;
+    internal static object ConvertColorProxyToPublic(global::Autodesk.Revit.Proxy.DB.ColorProxy p0, ref global::Autodesk.Revit.DB.Color p1) => default;
     internal static void lbc(global::ExternalCommand* p0, ref global::Autodesk.Revit.DB.RevitAddInCommand p1) { }
-    internal static global::Autodesk.Revit.Proxy.UI.UIDocumentProxy CreateUIDocumentProxy(global::Autodesk.Revit.DB.Document p0) => default;
     internal static global::ReferenceableClass* mcy(global::ReferenceableClass* p0) => default;
     internal static global::APIDockableFrame* jwk(global::APIDockableFrame* p0) => default;
     internal static void RegisterDockableView(void* p0, global::APIDockableView* p1) { }

@@ -394,20 +394,20 @@ internal partial class IExternalServerProxy : global::Autodesk.Revit.ProxyInterf
     public bool ShowLinkDlg(global::Autodesk.Revit.DB.Document document, bool popSignin, global::Autodesk.Revit.UI.SiteLinkerUIData data) => default;
     public void HandleLoadResourceResults(global::Autodesk.Revit.DB.Document document, global::System.Collections.Generic.IList<global::Autodesk.Revit.DB.ExternalResourceLoadData> loadData) { }
     public void HandleBrowseResult(global::Autodesk.Revit.DB.ExternalResourceUIBrowseResultType resultType, string browsingItemPath) { }
-    public bool ShowDialog(global::Autodesk.Revit.UI.IFCExternalServiceUIData data) => default;
     public void FindSnaps(global::Autodesk.Revit.UI.SnappingServiceData snappingServiceData) { }
-    public bool ShowDialog(global::Autodesk.Revit.DB.Document document, global::Autodesk.Revit.UI.ViewSheetSetUIData data) => default;
+    public bool ShowDialog(global::Autodesk.Revit.UI.IFCExternalServiceUIData data) => default;
     public void OnClick(global::Autodesk.Revit.UI.TemporaryGraphicsCommandData data) { }
+    public bool ShowDialog(global::Autodesk.Revit.DB.Document document, global::Autodesk.Revit.UI.ViewSheetSetUIData data) => default;
     internal IExternalServerProxy(global::Autodesk.Revit.DB.IElectricalAnalyticalLoadSetUIServerNativeWrapper p0) { }
     internal object getProxy() => default;
     internal IExternalServerProxy(global::Autodesk.Revit.DB.ISiteLinkerUIServerNativeWrapper p0) { }
     internal IExternalServerProxy(global::Autodesk.Revit.DB.IExternalResourceUIServerNativeWrapper p0) { }
-    internal IExternalServerProxy(global::Autodesk.Revit.DB.IIFCEntityTreeUIServerNativeWrapper p0) { }
-    internal IExternalServerProxy(global::Autodesk.Revit.DB.IDuctFittingAndAccessoryPressureDropUIServerNativeWrapper p0) { }
-    internal IExternalServerProxy(global::Autodesk.Revit.DB.IPipeFittingAndAccessoryPressureDropUIServerNativeWrapper p0) { }
     internal IExternalServerProxy(global::Autodesk.Revit.DB.IViewSheetSetUIServerNativeWrapper p0) { }
     internal IExternalServerProxy(global::Autodesk.Revit.DB.ExternalService.ITemporaryGraphicsHandlerNativeWrapper p0) { }
+    internal IExternalServerProxy(global::Autodesk.Revit.DB.IIFCEntityTreeUIServerNativeWrapper p0) { }
     internal IExternalServerProxy(global::Autodesk.Revit.DB.ExternalService.ISnappingServerNativeWrapper p0) { }
+    internal IExternalServerProxy(global::Autodesk.Revit.DB.IDuctFittingAndAccessoryPressureDropUIServerNativeWrapper p0) { }
+    internal IExternalServerProxy(global::Autodesk.Revit.DB.IPipeFittingAndAccessoryPressureDropUIServerNativeWrapper p0) { }
     public bool ShowSettings(object p0) => default;
     public bool ShowDialog(global::Autodesk.Revit.DB.Document p0, object p1) => default;
     public IExternalServerProxy() { }
@@ -466,12 +466,12 @@ public partial class MapOfManagedWrapperCreators
     internal static void add(global::System.Type p0, global::Autodesk.Revit.UI.Electrical.IElectricalAnalyticalLoadSetUIServerInterfaceWrapperCreator p1) { }
     internal static void add(global::System.Type p0, global::Autodesk.Revit.UI.IExternalResourceUIServerInterfaceWrapperCreator p1) { }
     internal static void add(global::System.Type p0, global::Autodesk.Revit.UI.IIFCEntityTreeUIServerInterfaceWrapperCreator p1) { }
-    internal static void add(global::System.Type p0, global::Autodesk.Revit.UI.Mechanical.IDuctFittingAndAccessoryPressureDropUIServerInterfaceWrapperCreator p1) { }
-    internal static void add(global::System.Type p0, global::Autodesk.Revit.UI.Plumbing.IPipeFittingAndAccessoryPressureDropUIServerInterfaceWrapperCreator p1) { }
     internal static void add(global::System.Type p0, global::Autodesk.Revit.UI.IViewSheetSetUIServerInterfaceWrapperCreator p1) { }
     internal static void add(global::System.Type p0, global::Autodesk.Revit.UI.ITemporaryGraphicsHandlerInterfaceWrapperCreator p1) { }
-    internal static void add(global::System.Type p0, global::Autodesk.Revit.UI.ISnappingServerInterfaceWrapperCreator p1) { }
     internal static void add(global::System.Type p0, global::Autodesk.Revit.UI.ISiteLinkerUIServerInterfaceWrapperCreator p1) { }
+    internal static void add(global::System.Type p0, global::Autodesk.Revit.UI.ISnappingServerInterfaceWrapperCreator p1) { }
+    internal static void add(global::System.Type p0, global::Autodesk.Revit.UI.Plumbing.IPipeFittingAndAccessoryPressureDropUIServerInterfaceWrapperCreator p1) { }
+    internal static void add(global::System.Type p0, global::Autodesk.Revit.UI.Mechanical.IDuctFittingAndAccessoryPressureDropUIServerInterfaceWrapperCreator p1) { }
     internal static object createManagedWrapper(object p0, global::System.Type p1) => default;
 }
 public partial struct MFCDlgView
@@ -628,14 +628,14 @@ public partial class Utils
     internal static void PopulateManaged(global::Autodesk.Revit.Proxy.DB.DocumentProxy p0, ref global::Autodesk.Revit.DB.Document p1) { }
     internal static void ConvertElectricalAnalyticalLoadSetUIDataProxyToPublic(global::Autodesk.Revit.Proxy.UI.Electrical.ElectricalAnalyticalLoadSetUIDataProxy p0, ref global::Autodesk.Revit.UI.Electrical.ElectricalAnalyticalLoadSetUIData p1) { }
     internal static void ConvertSiteLinkerUIDataProxyToPublic(global::Autodesk.Revit.Proxy.UI.SiteLinkerUIDataProxy p0, ref global::Autodesk.Revit.UI.SiteLinkerUIData p1) { }
-    internal static void ConvertExternalResourceLoadDataListToPublic(global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.ExternalResourceLoadDataProxy> p0, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.DB.ExternalResourceLoadData> p1, global::_api_publictype_tag_ilist p2) { }
     internal static void ConvertIfcExternalServiceUIDataProxyToPublic(global::Autodesk.Revit.Proxy.DB.IFCExternalServiceUIDataProxy p0, ref global::Autodesk.Revit.UI.IFCExternalServiceUIData p1) { }
-    internal static void ConvertDuctFittingPressureDropUIDataProxyToPublic(global::Autodesk.Revit.Proxy.UI.Mechanical.DuctFittingAndAccessoryPressureDropUIDataProxy p0, ref global::Autodesk.Revit.UI.Mechanical.DuctFittingAndAccessoryPressureDropUIData p1) { }
-    internal static void ConvertPipeFittingPressureDropUIDataProxyToPublic(global::Autodesk.Revit.Proxy.DB.PipeFittingAndAccessoryPressureDropUIDataProxy p0, ref global::Autodesk.Revit.UI.Plumbing.PipeFittingAndAccessoryPressureDropUIData p1) { }
-    internal static object FileOpenDialogProxyFromString(string p0) => default;
+    internal static void ConvertExternalResourceLoadDataListToPublic(global::System.Collections.Generic.IList<global::Autodesk.Revit.Proxy.DB.ExternalResourceLoadDataProxy> p0, ref global::System.Collections.Generic.IList<global::Autodesk.Revit.DB.ExternalResourceLoadData> p1, global::_api_publictype_tag_ilist p2) { }
     internal static object FileSaveDialogProxyFromString(string p0) => default;
     internal static global::Autodesk.Revit.Proxy.DB.FilterDialogProxy FilterDialogProxyFromDocument(global::Autodesk.Revit.DB.Document p0, string p1) => default;
     internal static global::Autodesk.Revit.Proxy.DB.FilterDialogProxy FilterDialogProxyFromDocument(global::Autodesk.Revit.DB.Document p0, global::Autodesk.Revit.DB.ElementId p1) => default;
+    internal static object FileOpenDialogProxyFromString(string p0) => default;
+    internal static void ConvertPipeFittingPressureDropUIDataProxyToPublic(global::Autodesk.Revit.Proxy.DB.PipeFittingAndAccessoryPressureDropUIDataProxy p0, ref global::Autodesk.Revit.UI.Plumbing.PipeFittingAndAccessoryPressureDropUIData p1) { }
+    internal static void ConvertDuctFittingPressureDropUIDataProxyToPublic(global::Autodesk.Revit.Proxy.UI.Mechanical.DuctFittingAndAccessoryPressureDropUIDataProxy p0, ref global::Autodesk.Revit.UI.Mechanical.DuctFittingAndAccessoryPressureDropUIData p1) { }
     internal static void ConvertIfcExternalServiceUIDataProxyToPublic(global::Autodesk.Revit.Proxy.UI.IFCExternalServiceUIDataProxy p0, ref global::Autodesk.Revit.UI.IFCExternalServiceUIData p1) { }
     internal static void ConvertPipeFittingPressureDropUIDataProxyToPublic(global::Autodesk.Revit.Proxy.UI.Plumbing.PipeFittingAndAccessoryPressureDropUIDataProxy p0, ref global::Autodesk.Revit.UI.Plumbing.PipeFittingAndAccessoryPressureDropUIData p1) { }
 }
