@@ -3,7 +3,7 @@ using System;
 
 namespace Autodesk.Windows
 {
-    public static partial class ComponentManager
+    public static class ComponentManager
     {
         public static RibbonControl Ribbon { get; set; }
 
@@ -12,7 +12,7 @@ namespace Autodesk.Windows
         public static event EventHandler PreviewExecute;
     }
 
-    public partial class RibbonItemToolTipEventArgs : EventArgs
+    public class RibbonItemToolTipEventArgs : EventArgs
     {
         public RibbonItem Item { get; set; }
     }

@@ -7,16 +7,21 @@ using System.Windows.Media;
 
 namespace Autodesk.Windows
 {
-    public partial class RibbonControl
+    public class RibbonControl
     {
         public RibbonTabCollection Tabs { get; } = new RibbonTabCollection();
+
+        public RibbonTab FindTab(string id)
+        {
+            return null;
+        }
     }
 
-    public partial class RibbonTabCollection : Collection<RibbonTab>
+    public class RibbonTabCollection : Collection<RibbonTab>
     {
     }
 
-    public partial class RibbonTab
+    public class RibbonTab
     {
         public string Id { get; set; }
         public string Name { get; set; }
@@ -24,21 +29,28 @@ namespace Autodesk.Windows
         public string Description { get; set; }
         public string UID { get; set; }
         public bool IsVisible { get; set; }
+        public bool IsContextualTab { get; set; }
         public Collection<RibbonPanel> Panels { get; } = new Collection<RibbonPanel>();
     }
 
-    public partial class RibbonPanel
+    public class RibbonPanel
     {
         public RibbonPanelSource Source { get; set; }
+        public Orientation FloatingOrientation { get; set; }
+        public bool CanToggleOrientation { get; set; }
+        public bool IsVisible { get; set; }
+        public bool IsEnabled { get; set; }
     }
 
-    public partial class RibbonPanelSource
+    public class RibbonPanelSource
     {
+        public string Id { get; set; }
+        public string Name { get; set; }
         public string Title { get; set; }
         public RibbonItemCollection Items { get; } = new RibbonItemCollection();
     }
 
-    public partial class RibbonItemCollection : Collection<RibbonItem>
+    public class RibbonItemCollection : Collection<RibbonItem>
     {
     }
 
@@ -48,7 +60,7 @@ namespace Autodesk.Windows
         Standard
     }
 
-    public partial class RibbonItem
+    public class RibbonItem
     {
         public string Id { get; set; }
         public string Name { get; set; }
@@ -61,16 +73,19 @@ namespace Autodesk.Windows
         public ImageSource Image { get; set; }
         public ImageSource LargeImage { get; set; }
         public Uri HelpSource { get; set; }
+        public bool IsEnabled { get; set; }
+        public bool IsVisible { get; set; }
+        public double Width { get; set; }
     }
 
-    public partial class RibbonButton : RibbonItem
+    public class RibbonButton : RibbonItem
     {
         public object CommandParameter { get; set; }
         public ICommand CommandHandler { get; set; }
         public Orientation Orientation { get; set; }
     }
 
-    public partial class RibbonToolTip
+    public class RibbonToolTip
     {
         public string Command { get; set; }
     }

@@ -1,7 +1,7 @@
 // Stands in for Revit's RevitAPI.dll (Autodesk.Revit.ApplicationServices.ControlledApplication): the host's product name and version.
 namespace Autodesk.Revit.ApplicationServices
 {
-    public partial class ControlledApplication
+    public class ControlledApplication
     {
         public string VersionName { get; set; }
         public string VersionNumber { get; set; }

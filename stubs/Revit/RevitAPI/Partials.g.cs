@@ -1,12 +1,5 @@
-// Stands in for Revit's managed API and host libraries (RevitAPI, UIFramework, DBManagedServices and the rest) as Revit's own UI code in 011 and 014 calls them: the members that its partial classes use and that stand in another piece, not here. Declarations only, default returns.
+// Stands in for Revit's managed API and host libraries as Revit's own UI code in 011 and 014 calls them: members of the declared types whose type their use alone does not tell, written by hand. Declarations only, default returns.
 #pragma warning disable
-namespace Autodesk.Revit.DB
-{
-    public partial class Rectangle
-    {
-        public global::Autodesk.Revit.Proxy.DB.RectangleProxy getProxy() => default;
-    }
-}
 namespace UIFramework
 {
     public partial class RibbonGlobalHandler

@@ -9,7 +9,7 @@ namespace Autodesk.Revit.Attributes
     }
 
     [AttributeUsage(AttributeTargets.Class, Inherited = false)]
-    public partial class TransactionAttribute : Attribute
+    public class TransactionAttribute : Attribute
     {
         public TransactionAttribute(TransactionMode mode)
         {

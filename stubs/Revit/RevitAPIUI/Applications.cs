@@ -1,4 +1,4 @@
-// Stands in for Revit's RevitAPIUI.dll: Result and UIControlledApplication as the add-in calls them (011 holds the rest).
+// Stands in for Revit's RevitAPIUI.dll: Result and UIControlledApplication as the add-in and 011 call them (011 holds the rest).
 using Autodesk.Revit.ApplicationServices;
 
 namespace Autodesk.Revit.UI
@@ -9,8 +9,12 @@ namespace Autodesk.Revit.UI
         Succeeded = 0
     }
 
-    public partial class UIControlledApplication
+    public class UIControlledApplication
     {
+        internal UIControlledApplication(object proxy)
+        {
+        }
+
         public ControlledApplication ControlledApplication { get; set; }
 
         public void RegisterDockablePane(DockablePaneId id, string title, IDockablePaneProvider provider)

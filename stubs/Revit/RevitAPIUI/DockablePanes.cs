@@ -1,12 +1,12 @@
 // Stands in for Revit's RevitAPIUI.dll: DockablePaneId, DockablePaneProviderData and the DockablePane and
-// DockablePaneState members the add-in calls (011 holds the rest of these classes). Declarations only.
+// DockablePaneState members that the add-in and 011 call (011 holds the rest of these classes). Declarations only.
 using System;
 using System.Windows;
 using Autodesk.Revit.DB;
 
 namespace Autodesk.Revit.UI
 {
-    public partial class DockablePaneId
+    public class DockablePaneId
     {
         public DockablePaneId(Guid value)
         {
@@ -15,9 +15,14 @@ namespace Autodesk.Revit.UI
         internal DockablePaneId(object proxy)
         {
         }
+
+        internal object getProxy()
+        {
+            return null;
+        }
     }
 
-    public partial class DockablePaneProviderData
+    public class DockablePaneProviderData
     {
         public FrameworkElement FrameworkElement { get; set; }
         public bool VisibleByDefault { get; set; }

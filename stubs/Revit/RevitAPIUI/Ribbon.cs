@@ -1,7 +1,7 @@
 // Stands in for Revit's RevitAPIUI.dll: ContextualHelp as the add-in calls it (011 holds the ribbon classes).
 namespace Autodesk.Revit.UI
 {
-    public partial class ContextualHelp
+    public class ContextualHelp
     {
         public ContextualHelp(ContextualHelpType helpType, string helpPath)
         {

@@ -7,10 +7,6 @@ namespace Autodesk.Revit.UI
         internal static bool PaneIsRegistered(global::Autodesk.Revit.UI.DockablePaneId p0) => default;
         internal static bool PaneExists(global::Autodesk.Revit.UI.DockablePaneId p0) => default;
     }
-    public partial class DockablePaneId
-    {
-        internal object getProxy() => default;
-    }
     public partial class ExternalApplicationArray
     {
         internal bool IsReadOnlyInternal;
@@ -83,10 +79,6 @@ namespace Autodesk.Revit.UI
         internal void unRegisterCommandEvent(global::Autodesk.Revit.UI.RevitCommandId p0, global::Autodesk.Revit.UI.UIApplication.CommandEventType p1, global::System.EventHandler<global::ExecutedEventArgs> p2) { }
         internal void registerCommandEvent(global::Autodesk.Revit.UI.RevitCommandId p0, global::Autodesk.Revit.UI.UIApplication.CommandEventType p1, global::System.EventHandler<global::CanExecuteEventArgs> p2) { }
         internal void unRegisterCommandEvent(global::Autodesk.Revit.UI.RevitCommandId p0, global::Autodesk.Revit.UI.UIApplication.CommandEventType p1, global::System.EventHandler<global::CanExecuteEventArgs> p2) { }
-    }
-    public partial class UIControlledApplication
-    {
-        internal UIControlledApplication(object p0) { }
     }
     public partial class UIDocument
     {
