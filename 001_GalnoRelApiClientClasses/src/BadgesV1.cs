@@ -123,7 +123,7 @@ namespace GalnoRel.Api.Client.Classes
 
 		public async Task Delete(BadgeDto[] body)
 		{
-			await Client.Delete($"{Path}Delete", true);
+			await Client.Delete($"{Path}Delete", body, true);
 		}
 	}
 }

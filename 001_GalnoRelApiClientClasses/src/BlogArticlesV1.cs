@@ -242,7 +242,7 @@ namespace GalnoRel.Api.Client.Classes
         /// </returns>
         public async Task Delete(BlogArticleAdminDto[] body)
         {
-            await this.Client.Delete(Path + $"Delete", true);
+            await this.Client.Delete(Path + $"Delete", body, true);
             
         }
         }

@@ -125,7 +125,7 @@ namespace GalnoRel.Api.Client.Classes
         /// </returns>
         public async Task Delete(BlogDto[] body)
         {
-            await this.Client.Delete(Path + $"Delete", true);
+            await this.Client.Delete(Path + $"Delete", body, true);
             
         }
         }

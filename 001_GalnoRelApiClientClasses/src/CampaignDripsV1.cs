@@ -75,7 +75,7 @@ namespace GalnoRel.Api.Client.Classes
         /// </returns>
         public async Task Delete(CampaignDripDto[] body)
         {
-            await this.Client.Delete(Path + $"Delete", true);
+            await this.Client.Delete(Path + $"Delete", body, true);
             
         }
         

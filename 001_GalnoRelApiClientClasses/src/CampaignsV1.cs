@@ -81,7 +81,7 @@ namespace GalnoRel.Api.Client.Classes
         /// </returns>
         public async Task Delete(CampaignDto[] body)
         {
-            await this.Client.Delete(Path + $"Delete", true);
+            await this.Client.Delete(Path + $"Delete", body, true);
             
         }
         

@@ -124,6 +124,8 @@ namespace GalnoRel.Api.Client
 
         public Task<string> Delete(string path, bool auth = true) => Send(HttpMethod.Delete, path, null, auth);
 
+        public Task<string> Delete(string path, object body, bool auth = true) => Send(HttpMethod.Delete, path, body, auth);
+
         private async Task<string> Send(HttpMethod method, string path, object body, bool auth, bool cache = true, CancellationToken cancellationToken = default(CancellationToken))
         {
             using (var request = new HttpRequestMessage(method, new Uri(path, UriKind.Relative)))

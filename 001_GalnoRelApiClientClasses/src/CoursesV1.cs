@@ -986,7 +986,7 @@ namespace GalnoRel.Api.Client.Classes
         /// <exception cref = "JsonSerializationException" > If deserialization of response failed</exception>
         public async Task Delete(CourseDto[] body)
         {
-            await this.Client.Delete(Path + "Delete");
+            await this.Client.Delete(Path + "Delete", body);
         }
         /// <summary>
         /// Deletes Courses.

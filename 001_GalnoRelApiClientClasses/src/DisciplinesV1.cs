@@ -46,7 +46,7 @@ namespace GalnoRel.Api.Client.Classes
         /// <param name="body">Deletes a set of disciplines</param>
         public async Task Delete(DisciplineDto[] body)
         {
-            await Client.Delete(Path + "Delete", true);
+            await Client.Delete(Path + "Delete", body, true);
         }
 
         /// <summary>

@@ -141,7 +141,7 @@ namespace GalnoRel.Api.Client.Classes
         /// <param name="body">Deletes a set of documents</param>
         public async Task Delete(DocumentDto[] body)
         {
-            await Client.Delete(Path + "Delete", true);
+            await Client.Delete(Path + "Delete", body, true);
         }
 
         /// <summary>

@@ -162,7 +162,7 @@ namespace GalnoRel.Api.Client.Classes
         /// <param name="body">Deletes a domain dto</param>
         public async Task Delete(DomainDto[] body)
         {
-            await Client.Delete(Path + "Delete", true);
+            await Client.Delete(Path + "Delete", body, true);
         }
     }
 }

@@ -137,7 +137,7 @@ namespace GalnoRel.Api.Client.Classes
 
         public async Task Delete(EntitlementDto[] body)
         {
-            await Client.Delete($"{Path}Delete");
+            await Client.Delete($"{Path}Delete", body);
         }
     }
 }

@@ -69,7 +69,7 @@ namespace GalnoRel.Api.Client.Classes
 
         public async Task Delete(InventoryDto[] body)
         {
-            await Client.Delete($"{Path}Delete");
+            await Client.Delete($"{Path}Delete", body);
         }
     
         

@@ -200,7 +200,7 @@ namespace GalnoRel.Api.Client.Classes
 
         public async Task Delete(InvoiceDto[] body)
         {
-            await Client.Delete($"{Path}Delete");
+            await Client.Delete($"{Path}Delete", body);
         }
     
         

@@ -115,7 +115,7 @@ namespace GalnoRel.Api.Client.Classes
         /// </summary>
         public async Task Delete(JobDto[] body)
         {
-            await Client.Delete(Path + "Delete", true);
+            await Client.Delete(Path + "Delete", body, true);
         }
 
         /// <summary>

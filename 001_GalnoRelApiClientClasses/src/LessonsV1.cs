@@ -321,7 +321,7 @@ namespace GalnoRel.Api.Client.Classes
 
         public async Task Delete(LessonDto[] body)
         {
-            await Client.Delete(Path + "Delete"); /* void method */
+            await Client.Delete(Path + "Delete", body); /* void method */
         }
 
         public async Task DeleteByIds(int? id = null)

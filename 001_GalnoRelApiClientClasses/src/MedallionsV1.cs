@@ -24,7 +24,7 @@ namespace GalnoRel.Api.Client.Classes
 
 		public async Task Delete(MedallionDto[] body)
 		{
-			await Client.Delete(Path + "Delete");
+			await Client.Delete(Path + "Delete", body);
 		}
 
 		public async Task DeleteByIds(int? id = null)

@@ -398,7 +398,7 @@ namespace GalnoRel.Api.Client.Classes
 
         public async Task Delete(OrganizationDto[] body)
         {
-            await Client.Delete(Path + "Delete", true);
+            await Client.Delete(Path + "Delete", body, true);
         }
 
         public async Task DeleteByIds(int? id = null)

@@ -81,7 +81,7 @@ namespace GalnoRel.Api.Client.Classes
       
     public async Task Delete(PaymentMethodDto[] body)
     {
-      await this.Client.Delete(this.Path + "Delete", true);
+      await this.Client.Delete(this.Path + "Delete", body, true);
     }
     
   }

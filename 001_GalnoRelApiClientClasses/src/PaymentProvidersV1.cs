@@ -64,7 +64,7 @@ namespace GalnoRel.Api.Client.Classes
       
     public async Task Delete(PaymentProviderDto[] body)
     {
-      await this.Client.Delete(this.Path + "Delete", true);
+      await this.Client.Delete(this.Path + "Delete", body, true);
     }
     
   }

@@ -111,7 +111,7 @@ namespace GalnoRel.Api.Client.Classes
       
     public async Task Delete(PlayListWithContentDto[] body)
     {
-      await this.Client.Delete(this.Path + "Delete", true);
+      await this.Client.Delete(this.Path + "Delete", body, true);
     }
     
   }

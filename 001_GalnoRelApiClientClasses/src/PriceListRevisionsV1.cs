@@ -77,7 +77,7 @@ namespace GalnoRel.Api.Client.Classes
       
     public async Task Delete(PriceListRevisionDto[] body)
     {
-      await this.Client.Delete(this.Path + "Delete", true);
+      await this.Client.Delete(this.Path + "Delete", body, true);
     }
     
   }

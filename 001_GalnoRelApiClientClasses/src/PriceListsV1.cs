@@ -57,7 +57,7 @@ namespace GalnoRel.Api.Client.Classes
       
     public async Task Delete(PriceListDto[] body)
     {
-      await this.Client.Delete(this.Path + "Delete", true);
+      await this.Client.Delete(this.Path + "Delete", body, true);
     }
     
   }

@@ -50,7 +50,7 @@ namespace GalnoRel.Api.Client.Classes
       
     public async Task Delete(ProductCategoryDto[] body)
     {
-      await this.Client.Delete(this.Path + "Delete", true);
+      await this.Client.Delete(this.Path + "Delete", body, true);
     }
     
   }

@@ -223,7 +223,7 @@ namespace GalnoRel.Api.Client.Classes
       
 		public async System.Threading.Tasks.Task Delete(GalnoRel.Dto.ProductDto[] body)
 		{
-			await Client.Delete(Path + "Delete");
+			await Client.Delete(Path + "Delete", body);
 		}
       
 		public async System.Threading.Tasks.Task DeleteByIds(int? id = null)

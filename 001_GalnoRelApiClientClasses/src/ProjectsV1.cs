@@ -65,7 +65,7 @@ namespace GalnoRel.Api.Client.Classes
       
 		public async System.Threading.Tasks.Task Delete(GalnoRel.Dto.ProjectDto[] body)
 		{
-			await Client.Delete(Path + "Delete");
+			await Client.Delete(Path + "Delete", body);
 		}
       
 		public async System.Threading.Tasks.Task DeleteByIds(int? id = null)

@@ -404,7 +404,7 @@ namespace GalnoRel.Api.Client.Classes
 		/// </summary>
 		public async Task Delete(PublicVideoDto[] body)
 		{
-			await this.Client.Delete(Path + "Delete");
+			await this.Client.Delete(Path + "Delete", body);
 		}
 
 

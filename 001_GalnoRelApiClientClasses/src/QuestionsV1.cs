@@ -471,7 +471,7 @@ namespace GalnoRel.Api.Client.Classes
 		/// </summary>
 		public async Task Delete(QuestionDto[] body)
 		{
-			await this.Client.Delete(Path + "Delete");
+			await this.Client.Delete(Path + "Delete", body);
 		}
 
 		/// <summary>

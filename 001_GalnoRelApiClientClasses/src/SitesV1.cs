@@ -43,7 +43,7 @@ namespace GalnoRel.Api.Client.Classes
         /// <returns>OK</returns>
         public async System.Threading.Tasks.Task Delete(GalnoRel.Dto.SiteDto[] body)
         {
-            await Client.Delete(Path + "Delete", true);
+            await Client.Delete(Path + "Delete", body, true);
         
         }
     }

@@ -270,7 +270,7 @@ namespace GalnoRel.Api.Client.Classes
         {
             var path = Path + $"Delete";
 
-            await Client.Delete(path, true);
+            await Client.Delete(path, body, true);
         }
 
         /// <summary>

@@ -651,7 +651,7 @@ namespace GalnoRel.Api.Client.Classes
 
         public async System.Threading.Tasks.Task Delete(UserDto[]? body)
         {
-            _ = await this.Client.Delete(this.Path + "Delete", true);
+            _ = await this.Client.Delete(this.Path + "Delete", body, true);
         }
     }
 }
