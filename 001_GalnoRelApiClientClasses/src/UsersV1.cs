@@ -246,7 +246,7 @@ namespace GalnoRel.Api.Client.Classes
 
         public async System.Threading.Tasks.Task<IEnumerable<UserDto>> GetUsersByRolesAndOrganization(int organizationId, IEnumerable<long[]>? roleId)
         {
-            var resp = await this.Client.Get<BaseResponse<IEnumerable<UserDto>>>(this.Path + "GetUsersByRolesAndOrganization?" + $"organizationId={organizationId}" + string.Join(" + ", roleId.Select(p => $"roleId={roleId}")), true);
+            var resp = await this.Client.Get<BaseResponse<IEnumerable<UserDto>>>(this.Path + "GetUsersByRolesAndOrganization?" + $"organizationId={organizationId}" + (roleId == null ? "" : string.Join("", roleId.SelectMany(p => p).Select(p => $"&roleId={p}"))), true);
             return resp.Result;
         }
 
