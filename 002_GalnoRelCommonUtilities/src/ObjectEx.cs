@@ -197,7 +197,7 @@ namespace GalnoRel.Common.Utilities
             }
             else
             {
-                return Regex.IsMatch(value.ToString().Trim(), @"^\d*$");
+                return Regex.IsMatch(value.ToString().Trim(), @"^-?(\d+\.?\d*|\.\d+)$");
             }
         }
 

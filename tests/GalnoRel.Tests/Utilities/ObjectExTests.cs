@@ -61,7 +61,7 @@ namespace GalnoRel.Tests.Utilities
             Assert.True("a".HasValue());
             Assert.True(3.5.IsNumeric());
             Assert.True(" 123 ".IsNumeric());
-            Assert.False("1.5".IsNumeric());
+            Assert.True("1.5".IsNumeric());
             Assert.False("".IsNumeric());
             Assert.True(3.IsOdd());
             Assert.False((-4).IsOdd());
