@@ -12,6 +12,7 @@ namespace GalnoRel.Dto
         public string Medallion { get; set; }
         [DataMember]
         public int UserId { get; set; }
+        [DataMember]
         public string User { get; set; }
         [DataMember]
         public DateTimeOffset EarnedOn { get; set; }
