@@ -130,7 +130,7 @@ namespace GalnoRel.Dto
 
         public IEnumerable<string> GetAllConcepts()
         {
-            return Messages.SelectMany(m => m.Concepts).Distinct();
+            return Messages.SelectMany(m => m.Concepts ?? Enumerable.Empty<string>()).Distinct();
         }
     }
 
