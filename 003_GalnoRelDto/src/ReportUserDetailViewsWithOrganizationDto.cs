@@ -11,6 +11,7 @@ namespace GalnoRel.Dto
         /// <summary>
         /// The name og the user's organization
         /// </summary>
+        [DataMember]
         public string Organization { get; set; }
     }
 }
