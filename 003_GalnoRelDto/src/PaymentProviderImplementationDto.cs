@@ -10,6 +10,7 @@ namespace GalnoRel.Dto
 		[DataMember]
 		public int PaymentProviderId { get; set; }
 
+		[DataMember]
 		public string PaymentProvider { get; set; }
 
 		[DataMember]

@@ -10,6 +10,7 @@ namespace GalnoRel.Dto
         [DataMember]
         public int SyndicationProviderId { get; set; }
 
+        [DataMember]
         public string SyndicationProvider { get; set; }
 
         [DataMember]
