@@ -340,9 +340,10 @@ namespace GalnoRel.Plugin
             while (true)
             {
                 string data = JsonConvert.SerializeObject(UserSettings);
+                string tempFileName = null;
                 try
                 {
-                    string tempFileName = Path.GetTempFileName();
+                    tempFileName = Path.GetTempFileName();
                     File.WriteAllText(tempFileName, data);
                     File.Copy(tempFileName, LocalSettingsFilePath, true);
                     break;
@@ -352,6 +353,13 @@ namespace GalnoRel.Plugin
                     // This is probably happening because it is already in use, retry
                     if (attempt < 5) attempt++;
                     else break;
+                }
+                finally
+                {
+                    if (tempFileName != null)
+                    {
+                        try { File.Delete(tempFileName); } catch { }
+                    }
                 }
             }
         }
