@@ -45,6 +45,8 @@ namespace GalnoRel.Plugin.Services
         {
             if (!this.IsConnected) await this.Connect();
 
+            if (!this.IsConnected) return;
+
             await this.QConnection.InvokeAsync("SendMessage", message);
         }
 
