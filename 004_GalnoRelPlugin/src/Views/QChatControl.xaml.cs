@@ -47,22 +47,29 @@ namespace GalnoRel.Plugin.Views {
 			if (message == null) {
 				return;
             }
-			var (productVersionId, productId) = await App.GetProductVersion();
-			await App.Notifications.SendQMessage(new QMessageDto {
-				FromParticipant = new QParticipantDto {
-					AccessToken = App.Client.CurrentUser.AccessToken,
-					Active = true,
-					Name = App.Client.CurrentUser.FullName,
-					Type = QParticipantTypes.Expert,
-					UserId = App.Client.CurrentUser.Id,
-				},
-                isHTML = false,
-				Message = message.Text,
-				Type = (Chat.MessageListItems.Count==0? QMessageTypes.InitialRequest:QMessageTypes.Message),
-				InitialProductId = productVersionId,
-				InitialVersionId = productId,
-				ConversationId = ConversationId,
-            });
+			try {
+				var (productVersionId, productId) = await App.GetProductVersion();
+				if (App.Client.CurrentUser == null) {
+					return;
+				}
+				await App.Notifications.SendQMessage(new QMessageDto {
+					FromParticipant = new QParticipantDto {
+						AccessToken = App.Client.CurrentUser.AccessToken,
+						Active = true,
+						Name = App.Client.CurrentUser.FullName,
+						Type = QParticipantTypes.Expert,
+						UserId = App.Client.CurrentUser.Id,
+					},
+                    isHTML = false,
+					Message = message.Text,
+					Type = (Chat.MessageListItems.Count==0? QMessageTypes.InitialRequest:QMessageTypes.Message),
+					InitialProductId = productVersionId,
+					InitialVersionId = productId,
+					ConversationId = ConversationId,
+                });
+			} catch (Exception ex) {
+				App.LogError(nameof(QChatControl), ex);
+			}
         }
         public void ReceiveMessage(QMessageDto message) {
 			MessageBase displayMessage;
@@ -123,7 +130,9 @@ namespace GalnoRel.Plugin.Views {
 					};
 					break;
             }
-			this.ConversationId = message.ConversationId;
+			if (message.Type != QMessageTypes.Success) {
+				this.ConversationId = message.ConversationId;
+			}
 			if (message.Buttons != null && message.Buttons.Any()) {
 				foreach(var button in message.Buttons) {
 					displayMessage.ReportActions.Add(new ValueResponseAction(displayMessage) {
@@ -144,31 +153,35 @@ namespace GalnoRel.Plugin.Views {
 
         private async void Chat_ReportMessageResult(object sender, MessageResultEventArgs e) {
             object data = e.DataObjectResult;
-			if (data is ShortContentDto lesson) {
-                var (productVersionId, productId) = await App.GetProductVersion();
-                if (App.LessonWindow == null) {
-                    App.LessonWindow = new LessonWindow();
+			try {
+				if (data is ShortContentDto lesson) {
+                    var (productVersionId, productId) = await App.GetProductVersion();
+                    if (App.LessonWindow == null) {
+                        App.LessonWindow = new LessonWindow();
+                    }
+                    await App.LessonWindow.SetLessonId(lesson.Id, productVersionId, productId, App.Client.CurrentUser.LanguageCode);
+                } else if (e.DataObjectResult is QMessageButtonDto btn) {
+					await App.Notifications.SendQMessage(new QMessageDto {
+						Message = btn.Value,
+						ConversationId = this.ConversationId,
+						FromParticipant = new QParticipantDto {
+							AccessToken = App.Client.CurrentUser.AccessToken,
+							Active = true,
+							Name = App.Client.CurrentUser.FullName,
+							Type = QParticipantTypes.Expert,
+							UserId = App.Client.CurrentUser.Id,
+						},
+						isHTML = false,
+						ToParticipants = CurrentMessage?.FromParticipant !=null?new[] { CurrentMessage.FromParticipant }:null,
+						InitialProductId = CurrentMessage?.InitialProductId,
+						InResponseToMessageId = CurrentMessage?.Id,
+						InitialVersionId = CurrentMessage?.InitialVersionId,
+						Type = QMessageTypes.Response
+					});
                 }
-                await App.LessonWindow.SetLessonId(lesson.Id, productVersionId, productId, App.Client.CurrentUser.LanguageCode);
-            } else if (e.DataObjectResult is QMessageButtonDto btn) {
-				await App.Notifications.SendQMessage(new QMessageDto {
-					Message = btn.Value,
-					ConversationId = this.ConversationId,
-					FromParticipant = new QParticipantDto {
-						AccessToken = App.Client.CurrentUser.AccessToken,
-						Active = true,
-						Name = App.Client.CurrentUser.FullName,
-						Type = QParticipantTypes.Expert,
-						UserId = App.Client.CurrentUser.Id,
-					},
-					isHTML = false,
-					ToParticipants = CurrentMessage?.FromParticipant !=null?new[] { CurrentMessage.FromParticipant }:null,
-					InitialProductId = CurrentMessage?.InitialProductId,
-					InResponseToMessageId = CurrentMessage?.Id,
-					InitialVersionId = CurrentMessage?.InitialVersionId,
-					Type = QMessageTypes.Response
-				});
-            }
+			} catch (Exception ex) {
+				App.LogError(nameof(QChatControl), ex);
+			}
         }
 		private async void UserControl_IsVisibleChanged(object sender, DependencyPropertyChangedEventArgs e) {
 			if (!this.IsVisible) return;
