@@ -51,8 +51,12 @@ namespace GalnoRel.Plugin.Views {
 			if (App.LessonWindow == null) {
 				App.LessonWindow = new LessonWindow();
 			}
-			var (productVersionId, productId) = await App.GetProductVersion();
-			await App.LessonWindow.SetLessonId(lesson.Id, productVersionId, productId, App.Client.CurrentUser.LanguageCode);
+			try {
+				var (productVersionId, productId) = await App.GetProductVersion();
+				await App.LessonWindow.SetLessonId(lesson.Id, productVersionId, productId, App.Client.CurrentUser.LanguageCode);
+			} catch (Exception ex) {
+				App.LogError(nameof(Search), ex);
+			}
 
 		}
 
