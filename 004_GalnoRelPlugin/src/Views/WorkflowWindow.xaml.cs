@@ -29,6 +29,13 @@ namespace GalnoRel.Plugin.Views
 
             this.Title = info.Name;
 
+            if (workflow.CoreWebView2 == null)
+            {
+                var initialized = new TaskCompletionSource<bool>();
+                workflow.CoreWebView2InitializationCompleted += (s, e) => initialized.TrySetResult(e.IsSuccess);
+                await initialized.Task;
+            }
+
             Application.Current.Dispatcher.Invoke(() =>
             {
                 this.Show();
