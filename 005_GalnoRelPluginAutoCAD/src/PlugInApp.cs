@@ -75,8 +75,8 @@ namespace GalnoRel.Plugin.AutoCAD
                 Autodesk.AutoCAD.ApplicationServices.Application.DisplayingCustomizeDialog += Application_DisplayingCustomizeDialog;
                 Autodesk.AutoCAD.ApplicationServices.Application.DisplayingDraftingSettingsDialog += Application_DisplayingDraftingSettingsDialog;
                 Autodesk.AutoCAD.ApplicationServices.Application.DisplayingOptionDialog += Application_DisplayingOptionDialog;
-                if (Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.CurrentDocument != null)
-                    Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.CurrentDocument.CommandWillStart += Document_CommandWillStart;
+                foreach (Document openDoc in Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager)
+                    openDoc.CommandWillStart += Document_CommandWillStart;
                 Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.DocumentCreated += DocumentManager_DocumentCreated;
                 Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.DocumentToBeDestroyed += DocumentManager_DocumentToBeDestroyed;
 
@@ -405,6 +405,8 @@ namespace GalnoRel.Plugin.AutoCAD
                     RibbonPanel panel = GalnoRelPanel;
                     GalnoRelTab.Panels.Add(panel);
 
+                    foreach (var existingTab in ComponentManager.Ribbon.Tabs.Where(t => t.Id == "GalnoRel").ToList())
+                        ComponentManager.Ribbon.Tabs.Remove(existingTab);
                     ComponentManager.Ribbon.Tabs.Add(GalnoRelTab);
                 }
             }

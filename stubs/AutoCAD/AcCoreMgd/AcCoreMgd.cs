@@ -39,9 +39,11 @@ namespace Autodesk.AutoCAD.ApplicationServices
         public event ProfileEventHandler CurrentProfileReset;
     }
 
-    public class DocumentCollection
+    public class DocumentCollection : System.Collections.IEnumerable
     {
         public Document CurrentDocument { get; set; }
+
+        public System.Collections.IEnumerator GetEnumerator() => (CurrentDocument == null ? new Document[0] : new[] { CurrentDocument }).GetEnumerator();
 
         public event EventHandler<DocumentCollectionEventArgs> DocumentCreated;
 
