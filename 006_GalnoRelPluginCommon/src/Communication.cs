@@ -103,6 +103,7 @@ namespace GalnoRel.Plugin.Common
             // gets a new client.
             if (Client == null || Client.State == CommunicationState.Faulted || Client.State == CommunicationState.Closed || Client.State == CommunicationState.Closing)
             {
+                Client?.Abort();
                 // With a debugger attached, the address has no GUID suffix, so it differs from the
                 // one given to the launched program.
                 if (Debugger.IsAttached)
@@ -423,8 +424,8 @@ namespace GalnoRel.Plugin.Common
         public static void CloseApplication()
         {
             // AppId is cleared before the process is touched, so the next LaunchApplication starts
-            // a new process. Process.Close releases this object's resources. Kill is reached only
-            // if Close throws.
+            // a new process. Kill ends the process and Process.Close releases this object's
+            // resources. Kill is tried again if either throws.
             if (AppId != null)
             {
                 if (Process.GetProcesses().Any(p => p.Id == AppId))
@@ -438,6 +439,7 @@ namespace GalnoRel.Plugin.Common
 
                     try
                     {
+                        proc.Kill();
                         proc.Close();
                     }
                     catch (Exception ex)
