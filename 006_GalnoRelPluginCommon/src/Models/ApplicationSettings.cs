@@ -93,9 +93,10 @@ namespace GalnoRel.Plugin.Common.Models
             while (true)
             {
                 string content = JsonConvert.SerializeObject(settings);
+                string tmpFile = null;
                 try
                 {
-                    string tmpFile = Path.GetTempFileName();
+                    tmpFile = Path.GetTempFileName();
                     File.WriteAllText(tmpFile, content);
                     File.Copy(tmpFile, SettingsFilePath, true);
                     break;
@@ -110,6 +111,19 @@ namespace GalnoRel.Plugin.Common.Models
                     {
                         // Give up
                         break;
+                    }
+                }
+                finally
+                {
+                    if (tmpFile != null)
+                    {
+                        try
+                        {
+                            File.Delete(tmpFile);
+                        }
+                        catch
+                        {
+                        }
                     }
                 }
             }
