@@ -46,18 +46,18 @@ namespace GalnoRel.Plugin.Common
         public static Icon Logo16 => Properties.Resources.GalnoRel16;
         public static Icon Logo128 => Properties.Resources.GalnoRel128;
         /// <summary>
-        /// The other icons are Bitmap resources. Each access builds a new Icon from a new HICON, so
-        /// callers get a separate object every time.
+        /// The other icons are Bitmap resources. Each is built once from an HICON, and every caller
+        /// gets that one Icon, so repeated access creates no further handles.
         /// </summary>
-        public static Icon Settings16 => Icon.FromHandle(Properties.Resources.Settings16.GetHicon());
-        public static Icon Settings32 => Icon.FromHandle(Properties.Resources.Settings32.GetHicon());
-        public static Icon Settings128 => Icon.FromHandle(Properties.Resources.Settings128.GetHicon());
-        public static Icon Home16 => Icon.FromHandle(Properties.Resources.Home16.GetHicon());
-        public static Icon Home32 => Icon.FromHandle(Properties.Resources.Home32.GetHicon());
-        public static Icon Home128 => Icon.FromHandle(Properties.Resources.Home128.GetHicon());
-        public static Icon Website16 => Icon.FromHandle(Properties.Resources.Website16.GetHicon());
-        public static Icon Website32 => Icon.FromHandle(Properties.Resources.Website32.GetHicon());
-        public static Icon Website128 => Icon.FromHandle(Properties.Resources.Website128.GetHicon());
+        public static Icon Settings16 { get; } = Icon.FromHandle(Properties.Resources.Settings16.GetHicon());
+        public static Icon Settings32 { get; } = Icon.FromHandle(Properties.Resources.Settings32.GetHicon());
+        public static Icon Settings128 { get; } = Icon.FromHandle(Properties.Resources.Settings128.GetHicon());
+        public static Icon Home16 { get; } = Icon.FromHandle(Properties.Resources.Home16.GetHicon());
+        public static Icon Home32 { get; } = Icon.FromHandle(Properties.Resources.Home32.GetHicon());
+        public static Icon Home128 { get; } = Icon.FromHandle(Properties.Resources.Home128.GetHicon());
+        public static Icon Website16 { get; } = Icon.FromHandle(Properties.Resources.Website16.GetHicon());
+        public static Icon Website32 { get; } = Icon.FromHandle(Properties.Resources.Website32.GetHicon());
+        public static Icon Website128 { get; } = Icon.FromHandle(Properties.Resources.Website128.GetHicon());
 
         private static BitmapImage BitmapToImageSource(Bitmap bitmap)
         {
