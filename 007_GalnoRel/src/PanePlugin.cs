@@ -155,6 +155,10 @@ namespace GalnoRel
 
         public override void DestroyControlPane(System.Windows.Forms.Control pane)
         {
+            Autodesk.Windows.ComponentManager.ToolTipOpened -= ComponentManager_ToolTipOpened;
+            Autodesk.Windows.ComponentManager.PreviewExecute -= ComponentManager_PreviewExecute;
+            _TooltipTimer.Stop();
+            _TooltipTimer.Tick -= _TooltipTimer_Tick;
             pane.Dispose();
             if (Palette != null) Palette.Dispose();
         }
