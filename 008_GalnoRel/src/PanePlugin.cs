@@ -75,9 +75,11 @@ namespace GalnoRel
                 if (rtToolTip == null) { return; }
 
                 _TooltipTimerCommand = rtToolTip.Command;
+                _TooltipTimerRibbonItem = null;
             }
             else
             {
+                _TooltipTimerCommand = null;
                 _TooltipTimerRibbonItem = args.Item;
             }
 
@@ -169,6 +171,11 @@ namespace GalnoRel
 
         public override void DestroyControlPane(Control pane)
         {
+            Autodesk.Windows.ComponentManager.ToolTipOpened -= ComponentManager_ToolTipOpened;
+            Autodesk.Windows.ComponentManager.PreviewExecute -= ComponentManager_PreviewExecute;
+            _TooltipTimer.Stop();
+            _TooltipTimer.Tick -= _TooltipTimer_Tick;
+
             pane.Dispose();
 
             if (Palette != null) { Palette.Dispose(); }
