@@ -18,7 +18,7 @@ public class RibbonPanel
 
   internal RibbonPanel(Autodesk.Windows.RibbonPanel pRibbonPanel, string parentId)
   {
-    this.m_PanelTitle = pRibbonPanel.Source.Title;
+    this.m_PanelTitle = pRibbonPanel.Source?.Title;
     this.m_RibbonPanel = pRibbonPanel;
     this.m_ItemsNameDictionary = new Dictionary<string, RibbonItem>();
     this.m_bHasSlideOutPanel = false;
