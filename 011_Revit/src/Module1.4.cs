@@ -11,12 +11,12 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Type maps pair a public type with its proxy type. This one records UIApplication against
-    /// UIControlledApplicationProxy.
+    /// Type maps pair a public type with its proxy type. This one records UIControlledApplication
+    /// against UIControlledApplicationProxy.
     /// </summary>
     internal static void RegisterUIControlledApplicationTypeMap() {
         Type type = typeof (Autodesk.Revit.Proxy.UI.UIControlledApplicationProxy);
-        PublicAPITypeMap.registerPublicTypeMap (typeof (Autodesk.Revit.UI.UIApplication), type);
+        PublicAPITypeMap.registerPublicTypeMap (typeof (Autodesk.Revit.UI.UIControlledApplication), type);
     }
 
     internal static void ConvertUIApplicationProxyToPublic (Autodesk.Revit.Proxy.UI.UIApplicationProxy pProxyObj, ref Autodesk.Revit.UI.UIApplication pPublicObj) {
