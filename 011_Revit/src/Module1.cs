@@ -965,6 +965,6 @@ internal partial class Module1 {
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool IsZqEmpty(crs.ZqSlot* b) {
-        return *(std.AalHandle**)b != null;
+        return *(std.AalHandle**)b == null;
     }
 }
