@@ -125,7 +125,7 @@ public class DoubleValidationRule : NumericValidationRule
         }
         else
         {
-            resultMessage = validationResult.ErrorContent.ToString();
+            resultMessage = validationResult.ErrorContent?.ToString();
         }
 
         return validationResult.IsValid;
@@ -164,7 +164,7 @@ public class DoubleValidationRule : NumericValidationRule
 
         // A value just outside a bound but within Tolerance passes unchanged. Example: Minimum 0
         // accepts -5E-10, and ValidatedValue is -5E-10.
-        if(IsLessThan(convertedResult, Minimum, Tolerance) || IsGreaterThan(convertedResult, Maximum, Tolerance))
+        if(double.IsNaN(convertedResult) || IsLessThan(convertedResult, Minimum, Tolerance) || IsGreaterThan(convertedResult, Maximum, Tolerance))
         {
             _isValid = false;
             return new ValidationResult(false, FormatMessage(value, Minimum, Maximum, OutOfRangeErrorMessage, cultureInfo));
