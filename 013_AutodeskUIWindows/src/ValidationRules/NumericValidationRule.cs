@@ -68,15 +68,15 @@ public abstract class NumericValidationRule : ValidationRule
 
         // The meaning of each item depends on how many distinct items the message holds. With 3,
         // {0}=min, {1}=max and {2}=value. With 2, {0}=min and {1}=max. With 1, the item gets the
-        // value, so it must be {0}. Example: "Enter {0} to {1}" gives "Enter 1 to 10".
+        // value, whichever index it uses. Example: "Enter {0} to {1}" gives "Enter 1 to 10".
         switch (NumberOfUniqueFormatItems(msg))
         {
             case 3:
                 return string.Format(formatProvider, msg, minimum, maximum, value);
             case 2:
-                return string.Format(formatProvider, msg, minimum, maximum);
+                return string.Format(formatProvider, msg, minimum, maximum, value);
             case 1:
-                return string.Format(formatProvider, msg, value);
+                return string.Format(formatProvider, msg, value, value, value);
             default:
                 return msg;
         }
