@@ -25,7 +25,7 @@ public static class WindowsUtils
 
         // convert from device to logical units (i.e. accounting for DPI)
         // we can do this just using a hwnd source
-        System.Windows.Interop.HwndSource source = new HwndSource(new HwndSourceParameters());
+        using System.Windows.Interop.HwndSource source = new HwndSource(new HwndSourceParameters());
         Matrix matrix = source.CompositionTarget.TransformFromDevice;
         Point topLeft = matrix.Transform(rect.TopLeft);
         Point bottomRight = matrix.Transform(rect.BottomRight);
