@@ -10,6 +10,8 @@ namespace GalnoRel.Tests.ApiClient
     using System.Threading;
     using System.Threading.Tasks;
     using GalnoRel.Api.Client;
+    using GalnoRel.Api.Client.Classes;
+    using GalnoRel.Dto;
     using IdentityModel.OidcClient;
     using IdentityModel.OidcClient.Browser;
     using Microsoft.IdentityModel.JsonWebTokens;
@@ -78,6 +80,29 @@ namespace GalnoRel.Tests.ApiClient
             server.Answer = r => throw new HttpError(HttpStatusCode.BadGateway, "");
             ex = await Assert.ThrowsAsync<ApiException>(() => NewClient(null).ProductsV1.GetVersionFromVendorInfo("X", "Y"));
             Assert.Equal("502 Bad Gateway", ex.Message);
+        }
+
+        [Fact]
+        public async Task Delete_SendsTheEntitiesInTheBody()
+        {
+            string sent = null;
+            server.Answer = r => { sent = r.Content?.ReadAsStringAsync().Result; return "{}"; };
+            await new TokensV1(NewClient(User(DateTimeOffset.UtcNow.AddHours(1)))).Delete(new[] { new TokenDto { TokenId = "t4" } });
+
+            Assert.Equal(HttpMethod.Delete, server.Requests.Last().Method);
+            Assert.Contains("\"TokenId\":\"t4\"", sent);
+        }
+
+        [Fact]
+        public async Task UsersByRoles_PutsEachRoleIdIntoTheQuery()
+        {
+            server.Answer = r => "{\"Result\":[]}";
+            var users = new UsersV1(NewClient(User(DateTimeOffset.UtcNow.AddHours(1))));
+
+            await users.GetUsersByRolesAndOrganization(9, new[] { new long[] { 1, 2 } });
+            Assert.Equal("?organizationId=9&roleId=1&roleId=2", server.Requests.Last().RequestUri.Query);
+            await users.GetUsersByRolesAndOrganization(9, null);
+            Assert.Equal("?organizationId=9", server.Requests.Last().RequestUri.Query);
         }
 
         [Fact]
