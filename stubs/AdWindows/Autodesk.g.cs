@@ -1,4 +1,4 @@
-// Stands in for AdWindows (Autodesk.Windows) as Revit's own UI code in 011 calls it: the Autodesk types and the members used. Declarations only: empty bodies, default returns.
+// Stands in for AdWindows (Autodesk.Windows) as Revit's own UI code in RevitAPIUI calls it: the Autodesk types and the members used. Declarations only: empty bodies, default returns.
 #pragma warning disable
 namespace Autodesk.Windows
 {

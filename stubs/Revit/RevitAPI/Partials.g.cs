@@ -1,4 +1,4 @@
-// Stands in for Revit's managed API and host libraries as Revit's own UI code in 011 and 014 calls them: members of the declared types whose type their use alone does not tell, written by hand. Declarations only, default returns.
+// Stands in for Revit's managed API and host libraries as Revit's own UI code in RevitAPIUI and UIFrameworkServices calls them: members of the declared types whose type their use alone does not tell, written by hand. Declarations only, default returns.
 #pragma warning disable
 namespace UIFramework
 {

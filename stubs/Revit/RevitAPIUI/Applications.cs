@@ -1,4 +1,4 @@
-// Stands in for Revit's RevitAPIUI.dll: Result and UIControlledApplication as the add-in and 011 call them (011 holds the rest).
+// Stands in for Revit's RevitAPIUI.dll: Result and UIControlledApplication as the add-in and RevitAPIUI call them (RevitAPIUI holds the rest).
 using Autodesk.Revit.ApplicationServices;
 
 namespace Autodesk.Revit.UI

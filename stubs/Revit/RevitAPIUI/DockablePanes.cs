@@ -1,5 +1,5 @@
 // Stands in for Revit's RevitAPIUI.dll: DockablePaneId, DockablePaneProviderData and the DockablePane and
-// DockablePaneState members that the add-in and 011 call (011 holds the rest of these classes). Declarations only.
+// DockablePaneState members that the add-in and RevitAPIUI call (RevitAPIUI holds the rest of these classes). Declarations only.
 using System;
 using System.Windows;
 using Autodesk.Revit.DB;

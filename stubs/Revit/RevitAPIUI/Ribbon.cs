@@ -1,4 +1,4 @@
-// Stands in for Revit's RevitAPIUI.dll: ContextualHelp as the add-in calls it (011 holds the ribbon classes).
+// Stands in for Revit's RevitAPIUI.dll: ContextualHelp as the add-in calls it (RevitAPIUI holds the ribbon classes).
 namespace Autodesk.Revit.UI
 {
     public class ContextualHelp

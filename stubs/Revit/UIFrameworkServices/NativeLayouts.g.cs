@@ -1,4 +1,4 @@
-// Stands in for the native C++ layer of Revit's UIFrameworkServices.dll, compiled into 014's assembly: the NativeLayouts types and the members used. Declarations only: empty bodies, default returns.
+// Stands in for the native C++ layer of Revit's UIFrameworkServices.dll, compiled into UIFrameworkServices' assembly: the NativeLayouts types and the members used. Declarations only: empty bodies, default returns.
 #pragma warning disable
 namespace NativeLayouts
 {

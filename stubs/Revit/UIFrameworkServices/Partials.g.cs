@@ -1,4 +1,4 @@
-// Stands in for the native C++ layer of Revit's UIFrameworkServices.dll, compiled into 014's assembly: the members that its partial classes use and that stand in another piece, not here. Declarations only, default returns.
+// Stands in for the native C++ layer of Revit's UIFrameworkServices.dll, compiled into UIFrameworkServices' assembly: the members that its partial classes use and that stand in another piece, not here. Declarations only, default returns.
 #pragma warning disable
 namespace UIFrameworkServices
 {

@@ -1,4 +1,4 @@
-// Stands in for the native C++ layer of Revit's RevitAPIUI.dll, compiled into 011's assembly: the DialogPlacement types and the members used. Declarations only: empty bodies, default returns.
+// Stands in for the native C++ layer of Revit's RevitAPIUI.dll, compiled into the RevitAPIUI assembly: the DialogPlacement types and the members used. Declarations only: empty bodies, default returns.
 #pragma warning disable
 namespace DialogPlacement
 {

@@ -1,4 +1,4 @@
-// Stands in for the native C++ layer of Revit's RevitAPIUI.dll, compiled into 011's assembly: the native functions that Module1 calls and nothing here declares. Declarations only, default returns.
+// Stands in for the native C++ layer of Revit's RevitAPIUI.dll, compiled into the RevitAPIUI assembly: the native functions that Module1 calls and nothing here declares. Declarations only, default returns.
 #pragma warning disable
 internal unsafe partial class Module1
 {

@@ -1,4 +1,4 @@
-// Stands in for the native C++ layer of Revit's RevitAPIUI.dll, compiled into 011's assembly: aliases for the API types that its code names where a native struct or a second namespace of the same name would hide them, and the namespaces that its using directives name but nothing it uses lies in.
+// Stands in for the native C++ layer of Revit's RevitAPIUI.dll, compiled into the RevitAPIUI assembly: aliases for the API types that its code names where a native struct or a second namespace of the same name would hide them, and the namespaces that its using directives name but nothing it uses lies in.
 #pragma warning disable
 global using Element = global::Autodesk.Revit.DB.Element;
 global using ElementId = global::Autodesk.Revit.DB.ElementId;

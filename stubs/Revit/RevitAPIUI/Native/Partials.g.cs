@@ -1,4 +1,4 @@
-// Stands in for the native C++ layer of Revit's RevitAPIUI.dll, compiled into 011's assembly: the members that its partial classes use and that stand in another piece, not here. Declarations only, default returns.
+// Stands in for the native C++ layer of Revit's RevitAPIUI.dll, compiled into the RevitAPIUI assembly: the members that its partial classes use and that stand in another piece, not here. Declarations only, default returns.
 #pragma warning disable
 namespace Autodesk.Revit.UI
 {
