@@ -11,17 +11,17 @@ internal partial class Module1
 		return h;
 	}
 
-	internal unsafe static ATL.IAtlStringMgr* iwr()
+	internal unsafe static ATL.IAtlStringMgr* GetAfxStringManager()
 	{
 		return AfxGetStringManager();
 	}
 
-	internal unsafe static void iws(void* p)
+	internal unsafe static void FreeMemoryBlock(void* p)
 	{
 		delete(p);
 	}
 
-	internal unsafe static void* iwt(ulong nSize)
+	internal unsafe static void* AllocateMemoryBlock(ulong nSize)
 	{
 		return @new(nSize);
 	}
@@ -40,12 +40,12 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static void ixr(uint dwExceptionCode, uint dwExceptionFlags)
+	internal unsafe static void RaiseStructuredException(uint dwExceptionCode, uint dwExceptionFlags)
 	{
 		RaiseException(dwExceptionCode, dwExceptionFlags, 0, null);
 	}
 
-	internal static void ixs(int hr)
+	internal static void ThrowHResultException(int hr)
 	{
 		if (hr == -2147024882)
 		{
@@ -58,7 +58,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static int ixv(ATL.CComCriticalSection* h)
+	internal unsafe static int InitCriticalSection(ATL.CComCriticalSection* h)
 	{
 		uint dwError = 0;
 		int hr = 0;
@@ -71,13 +71,13 @@ internal partial class Module1
 		return hr;
 	}
 
-	internal unsafe static int ixw(ATL.CComCriticalSection* h)
+	internal unsafe static int TermCriticalSection(ATL.CComCriticalSection* h)
 	{
 		DeleteCriticalSection((_RTL_CRITICAL_SECTION*)h);
 		return 0;
 	}
 
-	internal unsafe static char* iyj(ATL.CComBSTR* h)
+	internal unsafe static char* DuplicateBstr(ATL.CComBSTR* h)
 	{
 		char* str = *(char**)h;
 		if (str == null)
@@ -93,23 +93,23 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool iyk(ATL.CComBSTR* h)
+	internal unsafe static bool IsBstrNull(ATL.CComBSTR* h)
 	{
 		return *(long*)h == 0;
 	}
 
-	internal unsafe static int izs(ATL.CComVariant* h, tagVARIANT* pSrc)
+	internal unsafe static int CopyComVariant(ATL.CComVariant* h, tagVARIANT* pSrc)
 	{
 		return VariantCopy((tagVARIANT*)h, pSrc);
 	}
 
-	internal unsafe static void izw(ATL.CNilStringData* h, ATL.IAtlStringMgr* pMgr)
+	internal unsafe static void SetNilStringManager(ATL.CNilStringData* h, ATL.IAtlStringMgr* pMgr)
 	{
 		*(ATL.IAtlStringMgr**)h = pMgr;
 	}
 
 	[global::System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static ATL.CFileTimeSpan* izx(ATL.CFileTimeSpan* h, ATL.CFileTimeSpan* span)
+	internal unsafe static ATL.CFileTimeSpan* CopyFileTimeSpan(ATL.CFileTimeSpan* h, ATL.CFileTimeSpan* span)
 	{
 		*(long*)h = *(long*)span;
 		return h;
@@ -122,7 +122,7 @@ internal partial class Module1
 	}
 
 	[global::System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static ATL.CHandle* jaa(ATL.CHandle* n, ATL.CHandle* h)
+	internal unsafe static ATL.CHandle* TransferHandle(ATL.CHandle* n, ATL.CHandle* h)
 	{
 		void* m = *(void**)h;
 		*(void**)h = null;
@@ -130,12 +130,12 @@ internal partial class Module1
 		return n;
 	}
 
-	internal unsafe static void jab(ATL.CHandle* n, void* h)
+	internal unsafe static void AttachHandle(ATL.CHandle* n, void* h)
 	{
 		*(void**)n = h;
 	}
 
-	internal unsafe static void* jac(ATL.CHandle* h)
+	internal unsafe static void* ExtractHandle(ATL.CHandle* h)
 	{
 		void* m = *(void**)h;
 		*(void**)h = null;
@@ -147,12 +147,12 @@ internal partial class Module1
 		return h;
 	}
 
-	internal unsafe static void jao()
+	internal unsafe static void RegisterExitHandler()
 	{
 		_atexit_m(&jap);
 	}
 
-	internal unsafe static ATL.IAtlStringMgr* jbb(ATL.CAtlStringMgr* h)
+	internal unsafe static ATL.IAtlStringMgr* GetStringManagerInstance(ATL.CAtlStringMgr* h)
 	{
 		return (ATL.IAtlStringMgr*)h;
 	}
@@ -181,19 +181,19 @@ internal partial class Module1
 		return 9223372036854775807;
 	}
 
-	internal unsafe static void jbx(std.exception_ptr* h)
+	internal unsafe static void ReleaseExceptionPtr(std.exception_ptr* h)
 	{
 		__ExceptionPtrDestroy(h);
 	}
 
 	[global::System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static std.exception_ptr* jby(std.exception_ptr* h, std.exception_ptr* _Rhs)
+	internal unsafe static std.exception_ptr* CopyExceptionPtr(std.exception_ptr* h, std.exception_ptr* _Rhs)
 	{
 		__ExceptionPtrCopy(h, _Rhs);
 		return h;
 	}
 
-	internal unsafe static void* jca(ulong _Bytes)
+	internal unsafe static void* AllocateBytes(ulong _Bytes)
 	{
 		return @new(_Bytes);
 	}
@@ -206,7 +206,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static void jcg(std._Iterator_base12* h, std._Container_base12* _Parent)
+	internal unsafe static void InitIteratorFromContainer(std._Iterator_base12* h, std._Container_base12* _Parent)
 	{
 		if (_Parent != null)
 		{
@@ -236,20 +236,20 @@ internal partial class Module1
 	}
 
 	[global::System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static ReferenceCount* jcv(ReferenceCount* h, ReferenceCount* other)
+	internal unsafe static ReferenceCount* ClearReferenceCount(ReferenceCount* h, ReferenceCount* other)
 	{
 		*(int*)((ulong*)h) = 0;
 		return h;
 	}
 
-	internal unsafe static ReferenceCount* jcv(ReferenceCount* h)
+	internal unsafe static ReferenceCount* ClearReferenceCount(ReferenceCount* h)
 	{
 		*(int*)((ulong*)h) = 0;
 		return h;
 	}
 
 	[global::System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static ThreadSafeReferenceCount* jcx(ThreadSafeReferenceCount* h, ThreadSafeReferenceCount* other)
+	internal unsafe static ThreadSafeReferenceCount* ClearThreadSafeReferenceCount(ThreadSafeReferenceCount* h, ThreadSafeReferenceCount* other)
 	{
 		*(int*)((ulong*)h) = 0;
 		return h;
@@ -265,13 +265,13 @@ internal partial class Module1
 		return 1 != 0;
 	}
 
-	internal unsafe static ReferenceableClass.ProxyHolder* jdf(ReferenceableClass.ProxyHolder* h)
+	internal unsafe static ReferenceableClass.ProxyHolder* ClearProxyHolder(ReferenceableClass.ProxyHolder* h)
 	{
 		*(long*)h = 0;
 		return h;
 	}
 
-	internal unsafe static void jdg(ProxyObject* h, he* tag, ReferenceableClass* ptr)
+	internal unsafe static void SetProxyObjectTarget(ProxyObject* h, he* tag, ReferenceableClass* ptr)
 	{
 		*(ReferenceableClass**)h = ptr;
 	}
@@ -347,7 +347,7 @@ internal partial class Module1
 		return h;
 	}
 
-	internal unsafe static ulong* jfz(ulong* _Left, ulong* _Right)
+	internal unsafe static ulong* LargerULongPointer(ulong* _Left, ulong* _Right)
 	{
 		return (*_Left < *_Right) ? _Right : _Left;
 	}
@@ -382,17 +382,17 @@ internal partial class Module1
 		return 9223372036854775807;
 	}
 
-	internal unsafe static sbyte* jgk(std.lo* h, ulong _Count)
+	internal unsafe static sbyte* AllocateSbyteBuffer(std.lo* h, ulong _Count)
 	{
 		return (sbyte*)((_Count >= 4096) ? jid(_Count) : ((_Count != 0) ? @new(_Count) : null));
 	}
 
-	internal unsafe static void jgm(sbyte* _Left, sbyte* _Right)
+	internal unsafe static void AssignSbyteValue(sbyte* _Left, sbyte* _Right)
 	{
 		*(sbyte*)_Left = *(sbyte*)_Right;
 	}
 
-	internal unsafe static void jgn(char* _Left, char* _Right)
+	internal unsafe static void AssignCharValue(char* _Left, char* _Right)
 	{
 		*(ushort*)_Left = *(ushort*)_Right;
 	}
@@ -407,7 +407,7 @@ internal partial class Module1
 		return 9223372036854775806;
 	}
 
-	internal unsafe static char* jgq(std.ln* h, ulong _Count)
+	internal unsafe static char* AllocateCharBuffer(std.ln* h, ulong _Count)
 	{
 		if (_Count > 9223372036854775807)
 		{
@@ -432,12 +432,12 @@ internal partial class Module1
 		jes(h);
 	}
 
-	internal static int jgu(int n, uint nAlign)
+	internal static int RoundUpToAlignment(int n, uint nAlign)
 	{
 		return n + (int)nAlign - 1 & ~((int)nAlign - 1);
 	}
 
-	internal unsafe static ulong* jgw(ulong* _Left, ulong* _Right)
+	internal unsafe static ulong* SmallerULongPointer(ulong* _Left, ulong* _Right)
 	{
 		return (*_Right < *_Left) ? _Right : _Left;
 	}
@@ -465,7 +465,7 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static void jhf(sbyte** _Obj, sbyte** h)
+	internal unsafe static void CopySbyteIterator(sbyte** _Obj, sbyte** h)
 	{
 		*(long*)_Obj = *(long*)h;
 	}
@@ -480,7 +480,7 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal unsafe static void jhj(char** _Obj, char** h)
+	internal unsafe static void CopyCharIterator(char** _Obj, char** h)
 	{
 		*(long*)_Obj = *(long*)h;
 	}
@@ -505,12 +505,12 @@ internal partial class Module1
 		return _Count;
 	}
 
-	internal unsafe static void* jho(ulong _Bytes)
+	internal unsafe static void* AllocateRawMemory(ulong _Bytes)
 	{
 		return (_Bytes >= 4096) ? jid(_Bytes) : ((_Bytes != 0) ? @new(_Bytes) : null);
 	}
 
-	internal static ulong jhp(ulong _Count)
+	internal static ulong CharCountToBytes(ulong _Count)
 	{
 		if (_Count > 9223372036854775807)
 		{
@@ -569,19 +569,19 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void jie(AString* nativeObj, ref string managedObj)
+	internal unsafe static void ConvertAStringToString(AString* nativeObj, ref string managedObj)
 	{
 		managedObj = new string(lcc(nativeObj));
 	}
 
-	internal unsafe static DiscardedObjectsHospice.CriticalBlock* jii(DiscardedObjectsHospice.CriticalBlock* h, _RTL_CRITICAL_SECTION* cs)
+	internal unsafe static DiscardedObjectsHospice.CriticalBlock* BeginCriticalBlock(DiscardedObjectsHospice.CriticalBlock* h, _RTL_CRITICAL_SECTION* cs)
 	{
 		*(_RTL_CRITICAL_SECTION**)h = cs;
 		EnterCriticalSection(cs);
 		return h;
 	}
 
-	internal unsafe static void jij(DiscardedObjectsHospice.CriticalBlock* h)
+	internal unsafe static void EndCriticalBlock(DiscardedObjectsHospice.CriticalBlock* h)
 	{
 		LeaveCriticalSection(*(_RTL_CRITICAL_SECTION**)h);
 	}
@@ -590,12 +590,12 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static long jio(Int64Wrapper* h)
+	internal unsafe static long GetInt64WrapperValue(Int64Wrapper* h)
 	{
 		return *(long*)h;
 	}
 
-	internal unsafe static void* jiq(CloudProjectInfo* h, uint flags)
+	internal unsafe static void* DestroyCloudProjectInfo(CloudProjectInfo* h, uint flags)
 	{
 		kuo(h);
 		if ((flags & 1) != 0)
@@ -605,7 +605,7 @@ internal partial class Module1
 		return h;
 	}
 
-	internal unsafe static void jis(CloudProjectInfo* nativeObj, ref Autodesk.Revit.Proxy.CloudProjectInfoProxy managedObj)
+	internal unsafe static void ConvertCloudProjectInfoToProxy(CloudProjectInfo* nativeObj, ref Autodesk.Revit.Proxy.CloudProjectInfoProxy managedObj)
 	{
 		if (nativeObj == null)
 		{
@@ -617,7 +617,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void jit(Autodesk.Revit.Proxy.CloudProjectInfoProxy managedObj, CloudProjectInfo** nativeObj, ManagedProxyToNativeParameter convParam)
+	internal unsafe static void ConvertCloudProjectInfoToNative(Autodesk.Revit.Proxy.CloudProjectInfoProxy managedObj, CloudProjectInfo** nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if (managedObj == null)
 		{
@@ -638,7 +638,7 @@ internal partial class Module1
 		*nativeObj = managedObj.getNativeObjectAsCloudProjectInfo();
 	}
 
-	internal unsafe static void* jiu(ConnectionSettings* h, uint flags)
+	internal unsafe static void* DestroyConnectionSettings(ConnectionSettings* h, uint flags)
 	{
 		kuq(h);
 		if ((flags & 1) != 0)
@@ -648,7 +648,7 @@ internal partial class Module1
 		return h;
 	}
 
-	internal unsafe static void jix(ConnectionSettingsProxy managedObj, ConnectionSettings** nativeObj, ManagedProxyToNativeParameter convParam)
+	internal unsafe static void ConvertConnectionSettingsToNative(ConnectionSettingsProxy managedObj, ConnectionSettings** nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if (managedObj == null)
 		{
@@ -669,13 +669,13 @@ internal partial class Module1
 		*nativeObj = managedObj.getNativeObjectAsConnectionSettings();
 	}
 
-	internal unsafe static EoaType* jiz(EoaType* h, int type)
+	internal unsafe static EoaType* InitEoaType(EoaType* h, int type)
 	{
 		*(int*)h = type;
 		return h;
 	}
 
-	internal unsafe static void jjb(DocumentProxy managedObj, ADocument** nativeObj, ManagedProxyToNativeParameter convParam)
+	internal unsafe static void ConvertDocumentToNative(DocumentProxy managedObj, ADocument** nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if ((object)managedObj == null)
 		{
@@ -696,7 +696,7 @@ internal partial class Module1
 		*nativeObj = managedObj.getNativeObjectAsADocument();
 	}
 
-	internal unsafe static void* jjc(TranslationUtility* h, uint flags)
+	internal unsafe static void* DestroyTranslationUtility(TranslationUtility* h, uint flags)
 	{
 		kur(h);
 		if ((flags & 1) != 0)
@@ -706,7 +706,7 @@ internal partial class Module1
 		return h;
 	}
 
-	internal unsafe static void* jjh(EntitlementExternalServiceUtils* h, uint flags)
+	internal unsafe static void* DestroyEntitlementExternalServiceUtils(EntitlementExternalServiceUtils* h, uint flags)
 	{
 		kuv(h);
 		if ((flags & 1) != 0)
@@ -728,7 +728,7 @@ internal partial class Module1
 		return h;
 	}
 
-	internal unsafe static void jjm(FilteredWorksetCollector* nativeObj, ref Autodesk.Revit.Proxy.DB.FilteredWorksetCollectorProxy managedObj)
+	internal unsafe static void ConvertFilteredWorksetCollectorToProxy(FilteredWorksetCollector* nativeObj, ref Autodesk.Revit.Proxy.DB.FilteredWorksetCollectorProxy managedObj)
 	{
 		if (nativeObj == null)
 		{
@@ -740,12 +740,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void jjr(PartitionId* nativeObj, ref Autodesk.Revit.Proxy.DB.WorksetIdProxy managedObj)
+	internal unsafe static void ConvertWorksetIdToProxy(PartitionId* nativeObj, ref Autodesk.Revit.Proxy.DB.WorksetIdProxy managedObj)
 	{
 		managedObj = new Autodesk.Revit.Proxy.DB.WorksetIdProxy(kux(nativeObj));
 	}
 
-	internal unsafe static void jjt(Autodesk.Revit.Proxy.DB.WorksetFilterProxy managedObj, WorksetFilter** nativeObj, ManagedProxyToNativeParameter convParam)
+	internal unsafe static void ConvertWorksetFilterToNative(Autodesk.Revit.Proxy.DB.WorksetFilterProxy managedObj, WorksetFilter** nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if (managedObj == null)
 		{
@@ -766,7 +766,7 @@ internal partial class Module1
 		*nativeObj = managedObj.getNativeObjectAsWorksetFilter();
 	}
 
-	internal unsafe static void* jju(FilteredWorksetIdIterator* h, uint flags)
+	internal unsafe static void* DestroyFilteredWorksetIdIterator(FilteredWorksetIdIterator* h, uint flags)
 	{
 		kvc(h);
 		if ((flags & 1) != 0)
@@ -781,7 +781,7 @@ internal partial class Module1
 		lbx((ProxyLink*)h);
 	}
 
-	internal unsafe static void* jjw(FilteredWorksetIterator* h, uint flags)
+	internal unsafe static void* DestroyFilteredWorksetIterator(FilteredWorksetIterator* h, uint flags)
 	{
 		kvd(h);
 		if ((flags & 1) != 0)
@@ -791,7 +791,7 @@ internal partial class Module1
 		return h;
 	}
 
-	internal unsafe static void* jjx(FilteredWorksetCollector* h, uint flags)
+	internal unsafe static void* DestroyFilteredWorksetCollector(FilteredWorksetCollector* h, uint flags)
 	{
 		laf(h);
 		if ((flags & 1) != 0)
@@ -801,7 +801,7 @@ internal partial class Module1
 		return h;
 	}
 
-	internal unsafe static void jkd(ElementFilterProxy managedObj, ElementFilter** nativeObj, ManagedProxyToNativeParameter convParam)
+	internal unsafe static void ConvertElementFilterToNative(ElementFilterProxy managedObj, ElementFilter** nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if ((object)managedObj == null)
 		{
@@ -822,12 +822,12 @@ internal partial class Module1
 		*nativeObj = managedObj.getNativeObjectAsElementFilter();
 	}
 
-	internal unsafe static void jke(ElementId* nativeObj, ref ElementIdProxy managedObj)
+	internal unsafe static void ConvertElementIdToProxy(ElementId* nativeObj, ref ElementIdProxy managedObj)
 	{
 		managedObj = new ElementIdProxy(lba(nativeObj));
 	}
 
-	internal unsafe static void jkg(ForgeDataConnection* nativeObj, ref Autodesk.Revit.Proxy.DB.ForgeDataConnectionProxy managedObj)
+	internal unsafe static void ConvertForgeDataConnectionToProxy(ForgeDataConnection* nativeObj, ref Autodesk.Revit.Proxy.DB.ForgeDataConnectionProxy managedObj)
 	{
 		if (nativeObj == null)
 		{
@@ -839,7 +839,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void jkh(TritonMeshGeometryProxy managedObj, TritonMeshGeometry** nativeObj, ManagedProxyToNativeParameter convParam)
+	internal unsafe static void ConvertTritonMeshGeometryToNative(TritonMeshGeometryProxy managedObj, TritonMeshGeometry** nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if (managedObj == null)
 		{
@@ -860,7 +860,7 @@ internal partial class Module1
 		*nativeObj = managedObj.getNativeObjectAsTritonMeshGeometry();
 	}
 
-	internal unsafe static void* jki(ForgeDataConnection* h, uint flags)
+	internal unsafe static void* DestroyForgeDataConnection(ForgeDataConnection* h, uint flags)
 	{
 		kve(h);
 		if ((flags & 1) != 0)
@@ -882,7 +882,7 @@ internal partial class Module1
 		return h;
 	}
 
-	internal unsafe static void* jko(ForgeSchemaClosure* h, uint flags)
+	internal unsafe static void* DestroyForgeSchemaClosure(ForgeSchemaClosure* h, uint flags)
 	{
 		kvh(h);
 		if ((flags & 1) != 0)
@@ -892,7 +892,7 @@ internal partial class Module1
 		return h;
 	}
 
-	internal unsafe static void jkr(ForgeSchemaClosureProxy managedObj, ForgeSchemaClosure** nativeObj, ManagedProxyToNativeParameter convParam)
+	internal unsafe static void ConvertForgeSchemaClosureToNative(ForgeSchemaClosureProxy managedObj, ForgeSchemaClosure** nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if (managedObj == null)
 		{
@@ -918,7 +918,7 @@ internal partial class Module1
 		jks(nativeObj, ref managedObj);
 	}
 
-	internal unsafe static void jkt(Autodesk.Revit.Proxy.DB.ForgeTypeIdProxy managedObj, ForgeTypeId** nativeObj, ManagedProxyToNativeParameter convParam)
+	internal unsafe static void ConvertForgeTypeIdToNative(Autodesk.Revit.Proxy.DB.ForgeTypeIdProxy managedObj, ForgeTypeId** nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if ((object)managedObj == null)
 		{
@@ -944,7 +944,7 @@ internal partial class Module1
 		jkv(nativeObj, ref managedObj);
 	}
 
-	internal unsafe static void jkw(Autodesk.Revit.Proxy.DB.ForgeDM.CloudHubProxy managedObj, CloudHub** nativeObj, ManagedProxyToNativeParameter convParam)
+	internal unsafe static void ConvertCloudHubToNative(Autodesk.Revit.Proxy.DB.ForgeDM.CloudHubProxy managedObj, CloudHub** nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if ((object)managedObj == null)
 		{
@@ -970,7 +970,7 @@ internal partial class Module1
 		jky(nativeObj, ref managedObj);
 	}
 
-	internal unsafe static void jkz(Autodesk.Revit.Proxy.DB.ForgeDM.CloudProjectProxy managedObj, CloudProject** nativeObj, ManagedProxyToNativeParameter convParam)
+	internal unsafe static void ConvertCloudProjectToNative(Autodesk.Revit.Proxy.DB.ForgeDM.CloudProjectProxy managedObj, CloudProject** nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if ((object)managedObj == null)
 		{
@@ -991,7 +991,7 @@ internal partial class Module1
 		*nativeObj = managedObj.getNativeObjectAsCloudProject();
 	}
 
-	internal unsafe static void jld(Autodesk.Revit.Proxy.DB.ModelPathProxy managedObj, ModelPath** nativeObj, ManagedProxyToNativeParameter convParam)
+	internal unsafe static void ConvertModelPathToNative(Autodesk.Revit.Proxy.DB.ModelPathProxy managedObj, ModelPath** nativeObj, ManagedProxyToNativeParameter convParam)
 	{
 		if ((object)managedObj == null)
 		{
@@ -1029,34 +1029,34 @@ internal partial class Module1
 		return h;
 	}
 
-	internal static void jmd()
+	internal static void CreateCloudExternalServerBridge()
 	{
 		ICloudExternalServerBridgeCreator.create();
 	}
 
-	internal unsafe static i.ICloudExternalServerBridgeCreatorConstructor* jme(i.ICloudExternalServerBridgeCreatorConstructor* h)
+	internal unsafe static i.ICloudExternalServerBridgeCreatorConstructor* InitCloudExternalServerBridgeCreatorPointer(i.ICloudExternalServerBridgeCreatorConstructor* h)
 	{
 		ICloudExternalServerBridgeCreator.create();
 		return h;
 	}
 
-	internal static void jmr()
+	internal static void CreateCloudModelUIServerBridge()
 	{
 		ICloudModelUIServerBridgeCreator.create();
 	}
 
-	internal unsafe static i.ICloudModelUIServerBridgeCreatorConstructor* jms(i.ICloudModelUIServerBridgeCreatorConstructor* h)
+	internal unsafe static i.ICloudModelUIServerBridgeCreatorConstructor* InitCloudModelUIServerBridgeCreatorPointer(i.ICloudModelUIServerBridgeCreatorConstructor* h)
 	{
 		ICloudModelUIServerBridgeCreator.create();
 		return h;
 	}
 
-	internal static void jnf()
+	internal static void CreateEntitlementExternalServerBridge()
 	{
 		IEntitlementExternalServerBridgeCreator.create();
 	}
 
-	internal unsafe static i.IEntitlementExternalServerBridgeCreatorConstructor* jng(i.IEntitlementExternalServerBridgeCreatorConstructor* h)
+	internal unsafe static i.IEntitlementExternalServerBridgeCreatorConstructor* InitEntitlementExternalServerBridgeCreatorPointer(i.IEntitlementExternalServerBridgeCreatorConstructor* h)
 	{
 		IEntitlementExternalServerBridgeCreator.create();
 		return h;

@@ -1288,12 +1288,11 @@ internal partial class Module1
 	}
 	
 	/// <summary>
-	/// This initializes the critical section with InitializeCriticalSectionEx; it does not enter
-	/// it. It returns 0 on success. On failure it returns the last Win32 error converted to an
+	/// This initializes the critical section with InitializeCriticalSectionEx. It returns 0 on success. On failure it returns the last Win32 error converted to an
 	/// HRESULT, except that values already zero or negative as int pass through unchanged. Example:
 	/// error 8 becomes 0x80070008.
 	/// </summary>
-	internal static unsafe int EnterCriticalSectionChecked(ATL.CComCriticalSection* self)
+	internal static unsafe int InitCriticalSectionChecked(ATL.CComCriticalSection* self)
 	{
 		var result = 0;
 		if (InitCriticalSectionEx((_RTL_CRITICAL_SECTION*)self, 0u, 0u) == 0)
