@@ -55,8 +55,7 @@ namespace GalnoRel.Api.Client.Classes
         
         public async Task<PageableResponse<EntitlementDto>> ListOrgToolSubscriptionsByOrganizationId(int organizationId, string[] select = null, string filter = null, string[] orderBy = null, int? skip = null, int? top = null)
         {
-            var result = await Client.Get<PageableResponse<EntitlementDto>>($"{Path}ListOrgToolSubscriptionsByOrganizationId?organizationId={organizationId}", true, select, filter, orderBy, skip, top);
-            return result;
+            return await Client.Get<PageableResponse<EntitlementDto>>($"{Path}ListOrgToolSubscriptionsByOrganizationId?organizationId={organizationId}", true, select, filter, orderBy, skip, top);
         }
     
         
@@ -80,8 +79,7 @@ namespace GalnoRel.Api.Client.Classes
         
         public async Task<PageableResponse<EntitlementDto>> ListByUserId(int userId, string[] select = null, string filter = null, string[] orderBy = null, int? skip = null, int? top = null)
         {
-            var result = await Client.Get<PageableResponse<EntitlementDto>>($"{Path}ListByUserId?userId={userId}", true, select, filter, orderBy, skip, top);
-            return result;
+            return await Client.Get<PageableResponse<EntitlementDto>>($"{Path}ListByUserId?userId={userId}", true, select, filter, orderBy, skip, top);
         }
     
         
@@ -125,8 +123,7 @@ namespace GalnoRel.Api.Client.Classes
         
         public async Task<PageableResponse<EntitlementDto>> List(string[] select = null, string filter = null, string[] orderBy = null, int? skip = null, int? top = null)
         {
-            var result = await Client.Get<PageableResponse<EntitlementDto>>($"{Path}List", true, select, filter, orderBy, skip, top);
-            return result;
+            return await Client.Get<PageableResponse<EntitlementDto>>($"{Path}List", true, select, filter, orderBy, skip, top);
         }
     
         

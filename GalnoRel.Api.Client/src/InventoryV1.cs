@@ -55,8 +55,7 @@ namespace GalnoRel.Api.Client.Classes
         
         public async Task<PageableResponse<InventoryWithPriceDto>> ListWebSkusByCourse(int courseId, int? partnerId = null, string[] select = null, string filter = null, string[] orderBy = null, int? skip = null, int? top = null)
         {
-            var result = await Client.Get<PageableResponse<InventoryWithPriceDto>>($"{Path}ListWebSkusByCourse?courseId={courseId}&partnerId={partnerId}", false, select, filter, orderBy, skip, top);
-            return result;
+            return await Client.Get<PageableResponse<InventoryWithPriceDto>>($"{Path}ListWebSkusByCourse?courseId={courseId}&partnerId={partnerId}", false, select, filter, orderBy, skip, top);
         }
     
 
@@ -88,8 +87,7 @@ namespace GalnoRel.Api.Client.Classes
         
         public async Task<PageableResponse<InventoryDto>> List(string[] select = null, string filter = null, string[] orderBy = null, int? skip = null, int? top = null)
         {
-            var result = await Client.Get<PageableResponse<InventoryDto>>($"{Path}List", true, select, filter, orderBy, skip, top);
-            return result;
+            return await Client.Get<PageableResponse<InventoryDto>>($"{Path}List", true, select, filter, orderBy, skip, top);
         }
     }
 }

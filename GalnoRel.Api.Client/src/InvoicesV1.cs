@@ -78,8 +78,7 @@ namespace GalnoRel.Api.Client.Classes
         
         public async Task<PageableResponse<StoredPaymentCredentialDto>> ListStoredPaymentCredentials(int contactId, ContactTypes type, string[] select = null, string filter = null, string[] orderBy = null, int? skip = null, int? top = null)
         {
-            var result = await Client.Get<PageableResponse<StoredPaymentCredentialDto>>($"{Path}ListStoredPaymentCredentials?contactId={contactId}&type={type}", true, select, filter, orderBy, skip, top);
-            return result;
+            return await Client.Get<PageableResponse<StoredPaymentCredentialDto>>($"{Path}ListStoredPaymentCredentials?contactId={contactId}&type={type}", true, select, filter, orderBy, skip, top);
         }
     
         
@@ -99,8 +98,7 @@ namespace GalnoRel.Api.Client.Classes
         
         public async Task<PageableResponse<InvoiceDisplayDto>> ListByUserId(int userId, string[] select = null, string filter = null, string[] orderBy = null, int? skip = null, int? top = null)
         {
-            var result = await Client.Get<PageableResponse<InvoiceDisplayDto>>($"{Path}ListByUserId?userId={userId}", true, select, filter, orderBy, skip, top);
-            return result;
+            return await Client.Get<PageableResponse<InvoiceDisplayDto>>($"{Path}ListByUserId?userId={userId}", true, select, filter, orderBy, skip, top);
         }
     
         
@@ -113,8 +111,7 @@ namespace GalnoRel.Api.Client.Classes
         
         public async Task<PageableResponse<InvoiceDisplayDto>> ListByOrganizationId(int organizationId, string[] select = null, string filter = null, string[] orderBy = null, int? skip = null, int? top = null)
         {
-            var result = await Client.Get<PageableResponse<InvoiceDisplayDto>>($"{Path}ListByOrganizationId?organizationId={organizationId}", true, select, filter, orderBy, skip, top);
-            return result;
+            return await Client.Get<PageableResponse<InvoiceDisplayDto>>($"{Path}ListByOrganizationId?organizationId={organizationId}", true, select, filter, orderBy, skip, top);
         }
     
         
@@ -132,8 +129,7 @@ namespace GalnoRel.Api.Client.Classes
         
         public async Task<PageableResponse<InvoiceDisplayDto>> ListForDisplay(string[] select = null, string filter = null, string[] orderBy = null, int? skip = null, int? top = null)
         {
-            var result = await Client.Get<PageableResponse<InvoiceDisplayDto>>($"{Path}ListForDisplay", true, select, filter, orderBy, skip, top);
-            return result;
+            return await Client.Get<PageableResponse<InvoiceDisplayDto>>($"{Path}ListForDisplay", true, select, filter, orderBy, skip, top);
         }
     
         
@@ -159,8 +155,7 @@ namespace GalnoRel.Api.Client.Classes
         
         public async Task<PageableResponse<InvoiceDisplayDto>> ListQuotesByRFQ(int rfqid, string[] select = null, string filter = null, string[] orderBy = null, int? skip = null, int? top = null)
         {
-            var result = await Client.Get<PageableResponse<InvoiceDisplayDto>>($"{Path}ListQuotesByRFQ?rfqid={rfqid}", true, select, filter, orderBy, skip, top);
-            return result;
+            return await Client.Get<PageableResponse<InvoiceDisplayDto>>($"{Path}ListQuotesByRFQ?rfqid={rfqid}", true, select, filter, orderBy, skip, top);
         }
     
         
@@ -179,15 +174,13 @@ namespace GalnoRel.Api.Client.Classes
         
         public async Task<PageableResponse<InvoiceInventoryDto>> ListInventory(int invoiceId, string[] select = null, string filter = null, string[] orderBy = null, int? skip = null, int? top = null)
         {
-            var result = await Client.Get<PageableResponse<InvoiceInventoryDto>>($"{Path}ListInventory?invoiceId={invoiceId}", true, select, filter, orderBy, skip, top);
-            return result;
+            return await Client.Get<PageableResponse<InvoiceInventoryDto>>($"{Path}ListInventory?invoiceId={invoiceId}", true, select, filter, orderBy, skip, top);
         }
     
         
         public async Task<PageableResponse<InvoicePaymentDto>> ListPayments(int invoiceId, string[] select = null, string filter = null, string[] orderBy = null, int? skip = null, int? top = null)
         {
-            var result = await Client.Get<PageableResponse<InvoicePaymentDto>>($"{Path}ListPayments?invoiceId={invoiceId}", true, select, filter, orderBy, skip, top);
-            return result;
+            return await Client.Get<PageableResponse<InvoicePaymentDto>>($"{Path}ListPayments?invoiceId={invoiceId}", true, select, filter, orderBy, skip, top);
         }
     
 
@@ -219,8 +212,7 @@ namespace GalnoRel.Api.Client.Classes
         
         public async Task<PageableResponse<InvoiceDto>> List(string[] select = null, string filter = null, string[] orderBy = null, int? skip = null, int? top = null)
         {
-            var result = await Client.Get<PageableResponse<InvoiceDto>>($"{Path}List", true, select, filter, orderBy, skip, top);
-            return result;
+            return await Client.Get<PageableResponse<InvoiceDto>>($"{Path}List", true, select, filter, orderBy, skip, top);
         }
     }
 }

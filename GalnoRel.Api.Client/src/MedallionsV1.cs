@@ -46,8 +46,7 @@ namespace GalnoRel.Api.Client.Classes
 
 		public async Task<PageableResponse<BadgeDto>> ListBadges(int medallionId, string[] select = null, string filter = null, string[] orderBy = null, int? skip = null, int? top = null)
 		{
-			var response = await Client.Get<PageableResponse<BadgeDto>>(Path + "ListBadges?medallionId=" + medallionId, true, select, filter, orderBy, skip, top);
-			return response;
+			return await Client.Get<PageableResponse<BadgeDto>>(Path + "ListBadges?medallionId=" + medallionId, true, select, filter, orderBy, skip, top);
 		}
 
 		public async Task UpdateBadges(UpdateMedallionBadgesDto body)
@@ -107,8 +106,7 @@ namespace GalnoRel.Api.Client.Classes
 
 		public async Task<PageableResponse<MedallionDto>> List(string[] select = null, string filter = null, string[] orderBy = null, int? skip = null, int? top = null)
 		{
-			var response = await Client.Get<PageableResponse<MedallionDto>>(Path + "List", true, select, filter, orderBy, skip, top);
-			return response;
+			return await Client.Get<PageableResponse<MedallionDto>>(Path + "List", true, select, filter, orderBy, skip, top);
 		}
 	}
 }

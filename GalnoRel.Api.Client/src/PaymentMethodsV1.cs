@@ -25,15 +25,13 @@ namespace GalnoRel.Api.Client.Classes
     /// <returns>OK</returns>
     public async Task<PageableResponse<PaymentMethodDto>> List(string[] select = null, string filter = null, string[] orderBy = null, int? skip = null, int? top = null)
     {
-      var result = await this.Client.Get<PageableResponse<PaymentMethodDto>>(this.Path + "List", false, select, filter, orderBy, skip, top);
-      return result;
+      return await this.Client.Get<PageableResponse<PaymentMethodDto>>(this.Path + "List", false, select, filter, orderBy, skip, top);
     }
       
     /// <returns>OK</returns>
     public async Task<PageableResponse<StoredPaymentCredentialDto>> ListStoredPaymentCredentials(int contactId, ContactTypes type, string[] select = null, string filter = null, string[] orderBy = null, int? skip = null, int? top = null)
     {
-      var result = await this.Client.Get<PageableResponse<StoredPaymentCredentialDto>>(this.Path + "ListStoredPaymentCredentials?contactId=" + contactId + "&type=" + type, true, select, filter, orderBy, skip, top);
-      return result;
+      return await this.Client.Get<PageableResponse<StoredPaymentCredentialDto>>(this.Path + "ListStoredPaymentCredentials?contactId=" + contactId + "&type=" + type, true, select, filter, orderBy, skip, top);
     }
       
     /// <returns>OK</returns>
@@ -45,13 +43,13 @@ namespace GalnoRel.Api.Client.Classes
       
     public async Task UpdateCreditCardPaymentCredentials(UpdateCreditCardPaymentCredentialDto body)
     {
-      await this.Client.Put(this.Path + "UpdateCreditCardPaymentCredentials", (object)body, true);
+      await this.Client.Put(this.Path + "UpdateCreditCardPaymentCredentials", body, true);
     }
       
     /// <returns>OK</returns>
     public async Task<StoredPaymentCredentialDto> InsertOrUpdatePaymentCredential(AddStoredPaymentCredentialDto body)
     {
-      var result = await this.Client.Post<BaseResponse<StoredPaymentCredentialDto>>(this.Path + "InsertOrUpdatePaymentCredential", (object)body, true);
+      var result = await this.Client.Post<BaseResponse<StoredPaymentCredentialDto>>(this.Path + "InsertOrUpdatePaymentCredential", body, true);
       return result.Result;
     }
       
@@ -70,7 +68,7 @@ namespace GalnoRel.Api.Client.Classes
     /// <returns>OK</returns>
     public async Task<IEnumerable<PaymentMethodDto>> Upsert(PaymentMethodDto[] body)
     {
-      var result = await this.Client.Post<BaseResponse<IEnumerable<PaymentMethodDto>>>(this.Path + "Upsert", (object)body, true);
+      var result = await this.Client.Post<BaseResponse<IEnumerable<PaymentMethodDto>>>(this.Path + "Upsert", body, true);
       return result.Result;
     }
            

@@ -32,7 +32,7 @@ namespace GalnoRel.Api.Client.Classes
     /// <returns>OK</returns>
     public async Task<IEnumerable<PaymentProviderImplementationDto>> UpdateImplementations(UpdatePaymentProviderImplementationsDto body)
     {
-      var result = await this.Client.Post<BaseResponse<IEnumerable<PaymentProviderImplementationDto>>>(this.Path + "UpdateImplementations", (object)body, true);
+      var result = await this.Client.Post<BaseResponse<IEnumerable<PaymentProviderImplementationDto>>>(this.Path + "UpdateImplementations", body, true);
       return result.Result;
     }
       
@@ -46,14 +46,13 @@ namespace GalnoRel.Api.Client.Classes
     /// <returns>OK</returns>
     public async Task<PageableResponse<PaymentProviderDto>> List(string[] select = null, string filter = null, string[] orderBy = null, int? skip = null, int? top = null)
     {
-      var result = await this.Client.Get<PageableResponse<PaymentProviderDto>>(this.Path + "List", true, select, filter, orderBy, skip, top);
-      return result;
+      return await this.Client.Get<PageableResponse<PaymentProviderDto>>(this.Path + "List", true, select, filter, orderBy, skip, top);
     }
       
     /// <returns>OK</returns>
     public async Task<IEnumerable<PaymentProviderDto>> Upsert(PaymentProviderDto[] body)
     {
-      var result = await this.Client.Post<BaseResponse<IEnumerable<PaymentProviderDto>>>(this.Path + "Upsert", (object)body, true);
+      var result = await this.Client.Post<BaseResponse<IEnumerable<PaymentProviderDto>>>(this.Path + "Upsert", body, true);
       return result.Result;
     }
            

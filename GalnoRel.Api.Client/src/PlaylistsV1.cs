@@ -32,14 +32,14 @@ namespace GalnoRel.Api.Client.Classes
     /// <returns>OK</returns>
     public async Task<IEnumerable<PlayListWithContentDto>> Upsert(PlayListWithContentDto[] body)
     {
-      var result = await this.Client.Post<BaseResponse<IEnumerable<PlayListWithContentDto>>>(this.Path + "Upsert", (object)body, true);
+      var result = await this.Client.Post<BaseResponse<IEnumerable<PlayListWithContentDto>>>(this.Path + "Upsert", body, true);
       return result.Result;
     }
       
     /// <returns>OK</returns>
     public async Task<PlayListWithContentDto> UpsertWithContent(PlayListWithContentDto body)
     {
-      var result = await this.Client.Post<BaseResponse<PlayListWithContentDto>>(this.Path + "UpsertWithContent", (object)body, true);
+      var result = await this.Client.Post<BaseResponse<PlayListWithContentDto>>(this.Path + "UpsertWithContent", body, true);
       return result.Result;
     }
       
@@ -59,14 +59,13 @@ namespace GalnoRel.Api.Client.Classes
       
     public async Task DeletePlayListUser(PlayListUserDto body)
     {
-      await this.Client.Put(this.Path + "DeletePlayListUser", (object)body, true);
+      await this.Client.Put(this.Path + "DeletePlayListUser", body, true);
     }
       
     /// <returns>OK</returns>
     public async Task<PageableResponse<PlayListWithContentDto>> ListPlayListsByOwningOrganization(int? owningOrganization = null, string[] select = null, string filter = null, string[] orderBy = null, int? skip = null, int? top = null)
     {
-      var result = await this.Client.Get<PageableResponse<PlayListWithContentDto>>(this.Path + "ListPlayListsByOwningOrganization?owningOrganization=" + owningOrganization, true, select, filter, orderBy, skip, top);
-      return result;
+      return await this.Client.Get<PageableResponse<PlayListWithContentDto>>(this.Path + "ListPlayListsByOwningOrganization?owningOrganization=" + owningOrganization, true, select, filter, orderBy, skip, top);
     }
       
     /// <returns>OK</returns>
@@ -79,29 +78,28 @@ namespace GalnoRel.Api.Client.Classes
     /// <returns>OK</returns>
     public async Task<IEnumerable<string>> InviteEmailAddressesToPlayList(InvitePlayListEmailAddressesDto body)
     {
-      var result = await this.Client.Post<BaseResponse<IEnumerable<string>>>(this.Path + "InviteEmailAddressesToPlayList", (object)body, true);
+      var result = await this.Client.Post<BaseResponse<IEnumerable<string>>>(this.Path + "InviteEmailAddressesToPlayList", body, true);
       return result.Result;
     }
       
     /// <returns>OK</returns>
     public async Task<IEnumerable<PlayListUserDto>> InviteUsersByGroups(InvitePlayListUsersByGroupDto body)
     {
-      var result = await this.Client.Post<BaseResponse<IEnumerable<PlayListUserDto>>>(this.Path + "InviteUsersByGroups", (object)body, true);
+      var result = await this.Client.Post<BaseResponse<IEnumerable<PlayListUserDto>>>(this.Path + "InviteUsersByGroups", body, true);
       return result.Result;
     }
       
     /// <returns>OK</returns>
     public async Task<IEnumerable<string>> InviteUsersToPlayList(InvitePlayListUsersDto body)
     {
-      var result = await this.Client.Post<BaseResponse<IEnumerable<string>>>(this.Path + "InviteUsersToPlayList", (object)body, true);
+      var result = await this.Client.Post<BaseResponse<IEnumerable<string>>>(this.Path + "InviteUsersToPlayList", body, true);
       return result.Result;
     }
       
     /// <returns>OK</returns>
     public async Task<PageableResponse<PlayListWithContentDto>> List(string[] select = null, string filter = null, string[] orderBy = null, int? skip = null, int? top = null)
     {
-      var result = await this.Client.Get<PageableResponse<PlayListWithContentDto>>(this.Path + "List", true, select, filter, orderBy, skip, top);
-      return result;
+      return await this.Client.Get<PageableResponse<PlayListWithContentDto>>(this.Path + "List", true, select, filter, orderBy, skip, top);
     }
            
     public async Task DeleteByIds(int? id = null)

@@ -31,21 +31,19 @@ namespace GalnoRel.Api.Client.Classes
     /// <returns>OK</returns>
     public async Task<PageableResponse<PriceListRevisionInventoryDto>> ListInventory(int revisionId, string[] select = null, string filter = null, string[] orderBy = null, int? skip = null, int? top = null)
     {
-      var result = await this.Client.Get<PageableResponse<PriceListRevisionInventoryDto>>(this.Path + "ListInventory?revisionId=" + revisionId, true, select, filter, orderBy, skip, top);
-      return result;
+      return await this.Client.Get<PageableResponse<PriceListRevisionInventoryDto>>(this.Path + "ListInventory?revisionId=" + revisionId, true, select, filter, orderBy, skip, top);
     }
       
     /// <returns>OK</returns>
     public async Task<PageableResponse<PriceListRevisionInventoryDto>> ListPartnerResaleBillingInventory(int organizationId, string[] select = null, string filter = null, string[] orderBy = null, int? skip = null, int? top = null)
     {
-      var result = await this.Client.Get<PageableResponse<PriceListRevisionInventoryDto>>(this.Path + "ListPartnerResaleBillingInventory?organizationId=" + organizationId, true, select, filter, orderBy, skip, top);
-      return result;
+      return await this.Client.Get<PageableResponse<PriceListRevisionInventoryDto>>(this.Path + "ListPartnerResaleBillingInventory?organizationId=" + organizationId, true, select, filter, orderBy, skip, top);
     }
       
     /// <returns>OK</returns>
     public async Task<IEnumerable<PriceListRevisionInventoryDto>> UpdateInventory(UpdatePriceListRevisionInventoryDto body)
     {
-      var result = await this.Client.Post<BaseResponse<IEnumerable<PriceListRevisionInventoryDto>>>(this.Path + "UpdateInventory", (object)body, true);
+      var result = await this.Client.Post<BaseResponse<IEnumerable<PriceListRevisionInventoryDto>>>(this.Path + "UpdateInventory", body, true);
       return result.Result;
     }
       
@@ -59,14 +57,13 @@ namespace GalnoRel.Api.Client.Classes
     /// <returns>OK</returns>
     public async Task<PageableResponse<PriceListRevisionDto>> List(string[] select = null, string filter = null, string[] orderBy = null, int? skip = null, int? top = null)
     {
-      var result = await this.Client.Get<PageableResponse<PriceListRevisionDto>>(this.Path + "List", true, select, filter, orderBy, skip, top);
-      return result;
+      return await this.Client.Get<PageableResponse<PriceListRevisionDto>>(this.Path + "List", true, select, filter, orderBy, skip, top);
     }
       
     /// <returns>OK</returns>
     public async Task<IEnumerable<PriceListRevisionDto>> Upsert(PriceListRevisionDto[] body)
     {
-      var result = await this.Client.Post<BaseResponse<IEnumerable<PriceListRevisionDto>>>(this.Path + "Upsert", (object)body, true);
+      var result = await this.Client.Post<BaseResponse<IEnumerable<PriceListRevisionDto>>>(this.Path + "Upsert", body, true);
       return result.Result;
     }
            

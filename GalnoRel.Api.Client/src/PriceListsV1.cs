@@ -25,8 +25,7 @@ namespace GalnoRel.Api.Client.Classes
     /// <returns>OK</returns>
     public async Task<PageableResponse<PriceListRevisionDto>> ListRevisions(int priceListId, string[] select = null, string filter = null, string[] orderBy = null, int? skip = null, int? top = null)
     {
-      var result = await this.Client.Get<PageableResponse<PriceListRevisionDto>>(this.Path + "ListRevisions?priceListId=" + priceListId, true, select, filter, orderBy, skip, top);
-      return result;
+      return await this.Client.Get<PageableResponse<PriceListRevisionDto>>(this.Path + "ListRevisions?priceListId=" + priceListId, true, select, filter, orderBy, skip, top);
     }
       
     /// <returns>OK</returns>
@@ -39,14 +38,13 @@ namespace GalnoRel.Api.Client.Classes
     /// <returns>OK</returns>
     public async Task<PageableResponse<PriceListDto>> List(string[] select = null, string filter = null, string[] orderBy = null, int? skip = null, int? top = null)
     {
-      var result = await this.Client.Get<PageableResponse<PriceListDto>>(this.Path + "List", true, select, filter, orderBy, skip, top);
-      return result;
+      return await this.Client.Get<PageableResponse<PriceListDto>>(this.Path + "List", true, select, filter, orderBy, skip, top);
     }
       
     /// <returns>OK</returns>
     public async Task<IEnumerable<PriceListDto>> Upsert(PriceListDto[] body)
     {
-      var result = await this.Client.Post<BaseResponse<IEnumerable<PriceListDto>>>(this.Path + "Upsert", (object)body, true);
+      var result = await this.Client.Post<BaseResponse<IEnumerable<PriceListDto>>>(this.Path + "Upsert", body, true);
       return result.Result;
     }
            

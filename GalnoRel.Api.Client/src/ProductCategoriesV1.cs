@@ -32,14 +32,13 @@ namespace GalnoRel.Api.Client.Classes
     /// <returns>OK</returns>
     public async Task<PageableResponse<ProductCategoryDto>> List(string[] select = null, string filter = null, string[] orderBy = null, int? skip = null, int? top = null)
     {
-      var result = await this.Client.Get<PageableResponse<ProductCategoryDto>>(this.Path + "List", true, select, filter, orderBy, skip, top);
-      return result;
+      return await this.Client.Get<PageableResponse<ProductCategoryDto>>(this.Path + "List", true, select, filter, orderBy, skip, top);
     }
       
     /// <returns>OK</returns>
     public async Task<IEnumerable<ProductCategoryDto>> Upsert(ProductCategoryDto[] body)
     {
-      var result = await this.Client.Post<BaseResponse<IEnumerable<ProductCategoryDto>>>(this.Path + "Upsert", (object)body, true);
+      var result = await this.Client.Post<BaseResponse<IEnumerable<ProductCategoryDto>>>(this.Path + "Upsert", body, true);
       return result.Result;
     }
            

@@ -57,8 +57,7 @@ namespace GalnoRel.Api.Client.Classes
 
         public async System.Threading.Tasks.Task<PageableResponse<UserDataRequestWithResourcesDto>> ListUserDataRequests(string[]? select = null, string? filter = null, string[]? orderBy = null, int? skip = default, int? top = default)
         {
-            var resp = await this.Client.Get<PageableResponse<UserDataRequestWithResourcesDto>>(this.Path + "ListUserDataRequests", true, select, filter, orderBy, skip, top);
-            return resp;
+            return await this.Client.Get<PageableResponse<UserDataRequestWithResourcesDto>>(this.Path + "ListUserDataRequests", true, select, filter, orderBy, skip, top);
         }
 
         public async System.Threading.Tasks.Task AttachActivityToUserRequest(int userRequestId)
@@ -137,8 +136,7 @@ namespace GalnoRel.Api.Client.Classes
 
         public async System.Threading.Tasks.Task<PageableResponse<LessonDto>> GetRecommendedLessons(int userId, int? badgeId = default, int? medallionId = default, string[]? select = null, string? filter = null, string[]? orderBy = null, int? skip = default, int? top = default)
         {
-            var resp = await this.Client.Get<PageableResponse<LessonDto>>(this.Path + "GetRecommendedLessons?" + $"userId={userId}&" + $"badgeId={badgeId}&" + $"medallionId={medallionId}", true, select, filter, orderBy, skip, top);
-            return resp;
+            return await this.Client.Get<PageableResponse<LessonDto>>(this.Path + "GetRecommendedLessons?" + $"userId={userId}&" + $"badgeId={badgeId}&" + $"medallionId={medallionId}", true, select, filter, orderBy, skip, top);
         }
 
         public async System.Threading.Tasks.Task<IEnumerable<DisciplineWithProductsDto>> ListSelectedUserDisciplines(int userId)
@@ -222,8 +220,7 @@ namespace GalnoRel.Api.Client.Classes
 
         public async System.Threading.Tasks.Task<PageableResponse<AdminUserDto>> AdminList(string[]? select = null, string? filter = null, string[]? orderBy = null, int? skip = default, int? top = default)
         {
-            var resp = await this.Client.Get<PageableResponse<AdminUserDto>>(this.Path + "AdminList", true, select, filter, orderBy, skip, top);
-            return resp;
+            return await this.Client.Get<PageableResponse<AdminUserDto>>(this.Path + "AdminList", true, select, filter, orderBy, skip, top);
         }
 
         public async System.Threading.Tasks.Task<AdminUserDto> AdminGet(int userId)
@@ -257,8 +254,7 @@ namespace GalnoRel.Api.Client.Classes
 
         public async System.Threading.Tasks.Task<PageableResponse<UserJobDto>> ListJobs(int userId, string[]? select = null, string? filter = null, string[]? orderBy = null, int? skip = default, int? top = default)
         {
-            var resp = await this.Client.Get<PageableResponse<UserJobDto>>(this.Path + "ListJobs?" + $"userId={userId}", true, select, filter, orderBy, skip, top);
-            return resp;
+            return await this.Client.Get<PageableResponse<UserJobDto>>(this.Path + "ListJobs?" + $"userId={userId}", true, select, filter, orderBy, skip, top);
         }
 
         public async System.Threading.Tasks.Task<IEnumerable<UserJobDto>> UpdateJobs(UpdateUserJobsDto? body)
@@ -275,8 +271,7 @@ namespace GalnoRel.Api.Client.Classes
 
         public async System.Threading.Tasks.Task<PageableResponse<OrganizationUserRoleDto>> ListUserRoles(int userId, string[]? select = null, string? filter = null, string[]? orderBy = null, int? skip = default, int? top = default)
         {
-            var resp = await this.Client.Get<PageableResponse<OrganizationUserRoleDto>>(this.Path + "ListUserRoles?" + $"userId={userId}", true, select, filter, orderBy, skip, top);
-            return resp;
+            return await this.Client.Get<PageableResponse<OrganizationUserRoleDto>>(this.Path + "ListUserRoles?" + $"userId={userId}", true, select, filter, orderBy, skip, top);
         }
 
         public async System.Threading.Tasks.Task AssignRolesToUser(AssignRolesToUserDto? body)
@@ -298,14 +293,12 @@ namespace GalnoRel.Api.Client.Classes
 
         public async System.Threading.Tasks.Task<PageableResponse<ShortContentDto>> ListCoursesInProcess(int userId, string[]? select = null, string? filter = null, string[]? orderBy = null, int? skip = default, int? top = default)
         {
-            var resp = await this.Client.Get<PageableResponse<ShortContentDto>>(this.Path + "ListCoursesInProcess?" + $"userId={userId}", true, select, filter, orderBy, skip, top);
-            return resp;
+            return await this.Client.Get<PageableResponse<ShortContentDto>>(this.Path + "ListCoursesInProcess?" + $"userId={userId}", true, select, filter, orderBy, skip, top);
         }
 
         public async System.Threading.Tasks.Task<PageableResponse<ShortContentDto>> ListCMSRecentActivity(int userId, string[]? select = null, string? filter = null, string[]? orderBy = null, int? skip = default, int? top = default)
         {
-            var resp = await this.Client.Get<PageableResponse<ShortContentDto>>(this.Path + "ListCMSRecentActivity?" + $"userId={userId}", true, select, filter, orderBy, skip, top);
-            return resp;
+            return await this.Client.Get<PageableResponse<ShortContentDto>>(this.Path + "ListCMSRecentActivity?" + $"userId={userId}", true, select, filter, orderBy, skip, top);
         }
 
         public async System.Threading.Tasks.Task ReportTranslationError(ReportTranslationErrorDto? body)
@@ -315,8 +308,7 @@ namespace GalnoRel.Api.Client.Classes
 
         public async System.Threading.Tasks.Task<PageableResponse<TranslationErrorDto>> ListTranslationErrors(string[]? select = null, string? filter = null, string[]? orderBy = null, int? skip = default, int? top = default)
         {
-            var resp = await this.Client.Get<PageableResponse<TranslationErrorDto>>(this.Path + "ListTranslationErrors", true, select, filter, orderBy, skip, top);
-            return resp;
+            return await this.Client.Get<PageableResponse<TranslationErrorDto>>(this.Path + "ListTranslationErrors", true, select, filter, orderBy, skip, top);
         }
 
         public async System.Threading.Tasks.Task RemoveTranslationError(TranslationErrorDto? body)
@@ -392,8 +384,7 @@ namespace GalnoRel.Api.Client.Classes
 
         public async System.Threading.Tasks.Task<PageableResponse<ContactDto>> ListProspectContacts(int organizationId, string[]? select = null, string? filter = null, string[]? orderBy = null, int? skip = default, int? top = default)
         {
-            var resp = await this.Client.Get<PageableResponse<ContactDto>>(this.Path + "ListProspectContacts?" + $"organizationId={organizationId}", true, select, filter, orderBy, skip, top);
-            return resp;
+            return await this.Client.Get<PageableResponse<ContactDto>>(this.Path + "ListProspectContacts?" + $"organizationId={organizationId}", true, select, filter, orderBy, skip, top);
         }
 
         public async System.Threading.Tasks.Task<ProspectOrgUserDto> InsertOrUpdateUserAndProspectUserDetails(ProspectOrgUserDto? body)
@@ -434,8 +425,7 @@ namespace GalnoRel.Api.Client.Classes
 
         public async System.Threading.Tasks.Task<PageableResponse<UserWithRolesDto>> ListByOrganizationId(int organizationId, bool? active = default, string[]? select = null, string? filter = null, string[]? orderBy = null, int? skip = default, int? top = default)
         {
-            var resp = await this.Client.Get<PageableResponse<UserWithRolesDto>>(this.Path + "ListByOrganizationId?" + $"organizationId={organizationId}&" + $"active={active}", true, select, filter, orderBy, skip, top);
-            return resp;
+            return await this.Client.Get<PageableResponse<UserWithRolesDto>>(this.Path + "ListByOrganizationId?" + $"organizationId={organizationId}&" + $"active={active}", true, select, filter, orderBy, skip, top);
         }
 
         public async System.Threading.Tasks.Task<IEnumerable<OrganizationPermissionsDto>> ListPermissionRequests(int? userId = default)
@@ -563,8 +553,7 @@ namespace GalnoRel.Api.Client.Classes
 
         public async System.Threading.Tasks.Task<PageableResponse<ProjectDto>> ListProjects(string[]? select = null, string? filter = null, string[]? orderBy = null, int? skip = default, int? top = default)
         {
-            var resp = await this.Client.Get<PageableResponse<ProjectDto>>(this.Path + "ListProjects", true, select, filter, orderBy, skip, top);
-            return resp;
+            return await this.Client.Get<PageableResponse<ProjectDto>>(this.Path + "ListProjects", true, select, filter, orderBy, skip, top);
         }
 
         public async System.Threading.Tasks.Task<IEnumerable<ShortLessonWithCoursesDto>> GetRecentActivity()
@@ -622,8 +611,7 @@ namespace GalnoRel.Api.Client.Classes
 
         public async System.Threading.Tasks.Task<PageableResponse<UserAddressDto>> ListAddresses(int userId, string[]? select = null, string? filter = null, string[]? orderBy = null, int? skip = default, int? top = default)
         {
-            var resp = await this.Client.Get<PageableResponse<UserAddressDto>>(this.Path + "ListAddresses?" + $"userId={userId}", true, select, filter, orderBy, skip, top);
-            return resp;
+            return await this.Client.Get<PageableResponse<UserAddressDto>>(this.Path + "ListAddresses?" + $"userId={userId}", true, select, filter, orderBy, skip, top);
         }
 
         public async System.Threading.Tasks.Task<UserDto> Get(int id)
@@ -634,8 +622,7 @@ namespace GalnoRel.Api.Client.Classes
 
         public async System.Threading.Tasks.Task<PageableResponse<UserDto>> List(string[]? select = null, string? filter = null, string[]? orderBy = null, int? skip = default, int? top = default)
         {
-            var resp = await this.Client.Get<PageableResponse<UserDto>>(this.Path + "List", true, select, filter, orderBy, skip, top);
-            return resp;
+            return await this.Client.Get<PageableResponse<UserDto>>(this.Path + "List", true, select, filter, orderBy, skip, top);
         }
 
         public async System.Threading.Tasks.Task<IEnumerable<UserDto>> Upsert(UserDto[]? body)
