@@ -18,14 +18,14 @@ namespace GalnoRel.Common.Utilities
 
             var currentOffset = new TimeSpan(now.Ticks - new DateTimeOffset(new DateTime(now.Year, now.Month, now.Day)).Ticks);
 
-            var millisecondsSinceBaseDayBytes = BitConverter.GetBytes(daysSinceBaseDate.Days);
+            var daysSinceBaseDateBytes = BitConverter.GetBytes(daysSinceBaseDate.Days);
 
             var millisecondsSinceOffsetBytes = BitConverter.GetBytes((long)(currentOffset.TotalMilliseconds / 3.333333));
 
-            Array.Reverse(millisecondsSinceBaseDayBytes);
+            Array.Reverse(daysSinceBaseDateBytes);
             Array.Reverse(millisecondsSinceOffsetBytes);
 
-            Array.Copy(millisecondsSinceBaseDayBytes, millisecondsSinceBaseDayBytes.Length - 2, randomBytes, randomBytes.Length - 6, 2);
+            Array.Copy(daysSinceBaseDateBytes, daysSinceBaseDateBytes.Length - 2, randomBytes, randomBytes.Length - 6, 2);
 
             Array.Copy(millisecondsSinceOffsetBytes, millisecondsSinceOffsetBytes.Length - 4, randomBytes, randomBytes.Length - 4, 4);
 
