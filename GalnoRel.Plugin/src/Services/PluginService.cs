@@ -66,13 +66,13 @@ namespace GalnoRel.Plugin.Services
 
         public void ShowHomeWindow()
         {
-            Application.Current.Dispatcher.Invoke((Action)(() =>
+            Application.Current.Dispatcher.Invoke(() =>
             {
                 Application.Current.Dispatcher.Invoke(() =>
                 {
                     Process.Start("https://portal.elearning-vendor.example");
                 });
-            }));
+            });
         }
 
         public Task ShowPaletteWindowAsync()

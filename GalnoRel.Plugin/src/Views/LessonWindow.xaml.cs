@@ -7,7 +7,6 @@ using System.Threading.Tasks;
 using System.Timers;
 using System.Web;
 using System.Windows;
-using System.Windows.Interop;
 using GalnoRel.Plugin.Models;
 using GalnoRel.Plugin.Properties;
 using Microsoft.Web.WebView2.Core;
@@ -64,16 +63,14 @@ namespace GalnoRel.Plugin.Views {
                     }
                 }
 
-                var script = tScript.Result;
-                var ld = new Models.LessonDetails() {
+                this.DataContext = new Models.LessonDetails() {
                     Summary = lesson,
-                    Script = script,
+                    Script = tScript.Result,
                     Courses = courses,
                     NextAndPrevious = nextPrev,
                     HasNextLesson = nextPrev?.NextLessonId != null,
                     HasPreviousLesson = nextPrev?.PreviousLessonId != null
                 };
-                this.DataContext = ld;
                 var vidInfo = tVideos.Result.FirstOrDefault(v => v.LanguageCode == null || v.LanguageCode.ToLower() == languageCode.ToLower());
                 var captions = await App.Client.ResourcesV1.GetVideoCaptions(vidInfo.Id, App.Client.CurrentUser.LanguageCode);
                 var perms = await App.Client.ResourcesV1.GetVideoPermissions(vidInfo.Id);
@@ -110,7 +107,7 @@ namespace GalnoRel.Plugin.Views {
 
         private void Window_Unloaded(object sender, RoutedEventArgs e) {
             try {
-                ((HwndHost)this.video).Dispose();
+                this.video.Dispose();
             } catch { }
             try {
                 App.SaveUserSettings();

@@ -48,7 +48,7 @@ namespace GalnoRel.Plugin.Views {
 				return;
             }
 			try {
-				var (productVersionId, productId) = await App.GetProductVersion();
+				var (productId, versionId) = await App.GetProductVersion();
 				if (App.Client.CurrentUser == null) {
 					return;
 				}
@@ -63,8 +63,8 @@ namespace GalnoRel.Plugin.Views {
                     isHTML = false,
 					Message = message.Text,
 					Type = (Chat.MessageListItems.Count==0? QMessageTypes.InitialRequest:QMessageTypes.Message),
-					InitialProductId = productVersionId,
-					InitialVersionId = productId,
+					InitialProductId = productId,
+					InitialVersionId = versionId,
 					ConversationId = ConversationId,
                 });
 			} catch (Exception ex) {
@@ -152,14 +152,13 @@ namespace GalnoRel.Plugin.Views {
         }
 
         private async void Chat_ReportMessageResult(object sender, MessageResultEventArgs e) {
-            object data = e.DataObjectResult;
 			try {
-				if (data is ShortContentDto lesson) {
-                    var (productVersionId, productId) = await App.GetProductVersion();
+				if (e.DataObjectResult is ShortContentDto lesson) {
+                    var (productId, versionId) = await App.GetProductVersion();
                     if (App.LessonWindow == null) {
                         App.LessonWindow = new LessonWindow();
                     }
-                    await App.LessonWindow.SetLessonId(lesson.Id, productVersionId, productId, App.Client.CurrentUser.LanguageCode);
+                    await App.LessonWindow.SetLessonId(lesson.Id, productId, versionId, App.Client.CurrentUser.LanguageCode);
                 } else if (e.DataObjectResult is QMessageButtonDto btn) {
 					await App.Notifications.SendQMessage(new QMessageDto {
 						Message = btn.Value,

@@ -52,8 +52,8 @@ namespace GalnoRel.Plugin.Views {
 				App.LessonWindow = new LessonWindow();
 			}
 			try {
-				var (productVersionId, productId) = await App.GetProductVersion();
-				await App.LessonWindow.SetLessonId(lesson.Id, productVersionId, productId, App.Client.CurrentUser.LanguageCode);
+				var (productId, versionId) = await App.GetProductVersion();
+				await App.LessonWindow.SetLessonId(lesson.Id, productId, versionId, App.Client.CurrentUser.LanguageCode);
 			} catch (Exception ex) {
 				App.LogError(nameof(Search), ex);
 			}
