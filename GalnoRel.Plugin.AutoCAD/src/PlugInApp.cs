@@ -294,7 +294,7 @@ namespace GalnoRel.Plugin.AutoCAD
                     ps = new PaletteSet("GalnoRel", new Guid("CD137C2F-7235-4F8D-9E2A-5B1CF48500B7"))
                     {
                         Size = new System.Drawing.Size(1000, 600),
-                        DockEnabled = (DockSides)(DockSides.Left | DockSides.Right | DockSides.Top | DockSides.Bottom),
+                        DockEnabled = DockSides.Left | DockSides.Right | DockSides.Top | DockSides.Bottom,
                         KeepFocus = true
                     };
                     ps.SetIcon(ResourceLibrary.Logo32);
@@ -402,8 +402,7 @@ namespace GalnoRel.Plugin.AutoCAD
                     #endregion
 
                     GalnoRelPanel.Source = paneSource;
-                    RibbonPanel panel = GalnoRelPanel;
-                    GalnoRelTab.Panels.Add(panel);
+                    GalnoRelTab.Panels.Add(GalnoRelPanel);
 
                     foreach (var existingTab in ComponentManager.Ribbon.Tabs.Where(t => t.Id == "GalnoRel").ToList())
                         ComponentManager.Ribbon.Tabs.Remove(existingTab);
