@@ -61,7 +61,7 @@ namespace GalnoRel
                     }
                 case "GalnoRel_ShowApplicationCommand":
                     {
-                        PluginRecord dockPanePluginRecord = Autodesk.Navisworks.Api.Application.Plugins.FindPlugin("GalnoRel.PanePlugin.CADL") as PluginRecord;
+                        PluginRecord dockPanePluginRecord = Autodesk.Navisworks.Api.Application.Plugins.FindPlugin("GalnoRel.PanePlugin.CADL");
                         if (dockPanePluginRecord != null && dockPanePluginRecord is DockPanePluginRecord)
                         {
                             if (dockPanePluginRecord.IsEnabled)

@@ -19,7 +19,7 @@ namespace GalnoRel
             {
                 throw new System.InvalidOperationException("Invalid when running using Automation");
             }
-            PluginRecord dockPanePluginRecord = Autodesk.Navisworks.Api.Application.Plugins.FindPlugin("GalnoRel.PanePlugin.CADL") as PluginRecord;
+            PluginRecord dockPanePluginRecord = Autodesk.Navisworks.Api.Application.Plugins.FindPlugin("GalnoRel.PanePlugin.CADL");
             if (dockPanePluginRecord != null && dockPanePluginRecord is DockPanePluginRecord)
             {
                 if (dockPanePluginRecord.IsEnabled)
