@@ -161,7 +161,7 @@ namespace GalnoRel
                         break;
                 }
 
-                await Communication.RefreshPalette(cmd, Plugin.Services.Models.CommandNotificationTypes.Started);
+                await Communication.RefreshPalette(cmd, Plugin.Services.Models.CommandNotificationTypes.UI);
             }
             catch(Exception ex)
             {

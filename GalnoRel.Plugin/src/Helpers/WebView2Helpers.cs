@@ -12,12 +12,12 @@ namespace GalnoRel.Plugin.Helpers
     {
         public static async void IntializeAsync(WebView2 webView)
         {
-            // User data goes to one fixed folder under the temp path, so every instance shares it
-            // and this code never removes it.
-            var env = await CoreWebView2Environment.CreateAsync(null, Path.Combine(Path.GetTempPath(), "GalnoRel_Plugin"), null);
-
             try
             {
+                // User data goes to one fixed folder under the temp path, so every instance shares it
+                // and this code never removes it.
+                var env = await CoreWebView2Environment.CreateAsync(null, Path.Combine(Path.GetTempPath(), "GalnoRel_Plugin"), null);
+
                 await webView.EnsureCoreWebView2Async(env);
 
                 // DevTools open only under a debugger, so normal runs never show them.

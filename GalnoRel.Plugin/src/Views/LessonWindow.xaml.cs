@@ -95,14 +95,18 @@ namespace GalnoRel.Plugin.Views {
             if (this.viewed) return;
             this.viewed = true;
             tViewed.Enabled = false;
-            await App.Client.LessonsV1.LogLessonView(new LessonVideoDto() {
-                ClientId = GalnoRel.Plugin.Properties.Settings.Default.ClientId,
-                CourseId = this.CourseId,
-                LessonId = this.LessonId,
-                ProductId = this.ProductId,
-                ProjectId = App.Client.CurrentUser.ProjectId,
-                VersionId = this.VersionId
-            });
+            try {
+                await App.Client.LessonsV1.LogLessonView(new LessonVideoDto() {
+                    ClientId = GalnoRel.Plugin.Properties.Settings.Default.ClientId,
+                    CourseId = this.CourseId,
+                    LessonId = this.LessonId,
+                    ProductId = this.ProductId,
+                    ProjectId = App.Client.CurrentUser.ProjectId,
+                    VersionId = this.VersionId
+                });
+            } catch (Exception ex) {
+                App.LogError("Lesson View", ex);
+            }
         }
 
         private void Window_Unloaded(object sender, RoutedEventArgs e) {
